@@ -1,0 +1,39 @@
+using System;
+
+namespace GEOMETRICVOICE_1._0.Geometric_Figures
+{
+    public class Pentagon : TextEditor.TextEditorForm.Line_Fig_Geo_Base
+    {
+        protected double Side_Value, CenX, CenY;
+
+        public void setAttributes2(double Side_Value, double CenX, double CenY)
+        {
+            this.CenX = CenX;
+            this.CenY = CenY;
+            this.Side_Value = Side_Value;
+        }
+
+        /// <summary>
+        /// Regular pentagon centred on (CenX, CenY). With count 5, angle is 72 and iniAngle is 18,
+        /// so i runs 18, 90, 162, 234, 306, 378. That is six points, and the last one repeats the
+        /// first to close the shape.
+        /// </summary>
+        public void PentaDesign()
+        {
+            // Number of edges
+            int count = 5;
+            double angle = 360 / count;
+            double iniAngle = 90 - angle;
+            for (double i = iniAngle; i <= 360 + iniAngle; i += angle)
+            {
+                double b = i * Math.PI / 180;
+                // This is the circumradius, side / (2·sin 36°). For example, a side of 10 gives
+                // about 8.51.
+                double h = (Side_Value / (2 * Math.Sin((angle / 2) * (Math.PI / 180))));
+                double a = h * Math.Cos(i * Math.PI / 180) + CenX;
+                double c = h * Math.Sin(i * Math.PI / 180) + CenY;
+                Serie_n.Points.AddXY(a, c);
+            }
+        }
+    }
+}
