@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Speech.Synthesis;
-using System.Speech.Recognition;
 using GEOMETRICVOICE_1._0.Config;
 using GEOMETRICVOICE_1._0.Accesibility.Forms;
 using GEOMETRICVOICE_1._0.TextEditor;
@@ -12,8 +11,6 @@ using System.Speech;
 using System.Windows.Forms.DataVisualization.Charting;
 using GEOMETRICVOICE_1._0.Accesibility;
 using GEOMETRICVOICE_1._0.ControlSys;
-using GEOMETRICVOICE_1._0.Explorer;
-using GEOMETRICVOICE_1._0.Translator;
 using GEOMETRICVOICE_1._0.Index;
 using GEOMETRICVOICE_1._0.FolderManager;
 

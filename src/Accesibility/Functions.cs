@@ -80,6 +80,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility {
         public static int HelpInicMenu = 51;
         public static int DefaultConfigValues = 52;
         public static int HelpInterfPrinc = 53;
+        public static int Nothing = 0;
+
+        // managerModalForms' own numbering.
+        public enum eModalForms { NewFile = 3, LoadFile = 4, Explorer = 11, AssistMenu = 12 }
 
         /// <summary>
         /// Second router with its own numbering, separate from the constants above. Its codes are

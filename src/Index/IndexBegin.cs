@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Speech.Recognition;
 using System.Speech.Synthesis;
 using GEOMETRICVOICE_1._0.Accesibility;
 using GEOMETRICVOICE_1._0.Config;

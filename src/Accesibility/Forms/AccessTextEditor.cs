@@ -8,6 +8,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
     class AccessTextEditor
     {
         public static int index = 0, ITEM_NUMBERS = 3;
+        // managerModalForms' numbering: help is HelpInterfPrinc (14); no goto, font or colour dialog exists.
+        public enum TEXTEDITOR_MODALS_INDEX { MODAL_TEXTEDITOR_HELP = 14, MODAL_TEXTEDITOR_GOTO = 15, MODAL_TEXTEDITOR_FONT = 16, MODAL_TEXTEDITOR_COLOR = 17 }
         public static SpeechSynthesizer ss = new SpeechSynthesizer();
         public static Prompt p =
           new Prompt("Good bye, Thanks for using the Geometric Voice. This application was created by Alex Sample. All rights reserved.");

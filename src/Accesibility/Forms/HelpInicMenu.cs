@@ -1,12 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using GEOMETRICVOICE_1._0.Files;
 using System.Windows.Forms;
-using GEOMETRICVOICE_1._0.Netification;
 using System.Drawing.Drawing2D;
 using GEOMETRICVOICE_1._0.Config;
-using MessageBox = GEOMETRICVOICE_1._0.Netification.MessageBox;
 using GEOMETRICVOICE_1._0.Accesibility;
 using GEOMETRICVOICE_1._0.ControlSys;
 

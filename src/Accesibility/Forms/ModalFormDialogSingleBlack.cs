@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using GEOMETRICVOICE_1._0.Accesibility.Forms;
 using GEOMETRICVOICE_1._0.Config;
-using GEOMETRICVOICE_1._0.Resources.Animations;
 
 
 namespace GEOMETRICVOICE_1._0.Accesibility.Forms
@@ -62,7 +61,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             label1.Text = title;
             label2.Text = message;
             VoiceProcedure.speakAsinc(voiceMessage) ;
-            Config.Variables.LineVerifBreaker = true;
+            Variables.LineVerifBreaker = true;
         }
 
         private void ModalFormDialogSingle_KeyUp(object sender, KeyEventArgs e)

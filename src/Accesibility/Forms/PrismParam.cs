@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using GEOMETRICVOICE_1._0.Accesibility.Forms.Verifications;
 using GEOMETRICVOICE_1._0.Config;
-using GEOMETRICVOICE_1._0.Accesibility.Forms.Controlers;
 
 namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 {

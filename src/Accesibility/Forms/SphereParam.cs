@@ -1,6 +1,5 @@
 using GEOMETRICVOICE_1._0.Config;
 using GEOMETRICVOICE_1._0.ControlSys;
-using GEOMETRICVOICE_1._0.Voice;
 using System;
 using System.Collections;
 using System.Data;

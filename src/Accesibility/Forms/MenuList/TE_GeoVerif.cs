@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using GEOMETRICVOICE_1._0.Accesibility.Classes;
-using GEOMETRICVOICE_1._0.Accesibility.DataStruture249;
 using GEOMETRICVOICE_1._0.Accesibility.Forms;
 using GEOMETRICVOICE_1._0.Accesibility.Forms.MenuList;
 using GEOMETRICVOICE_1._0.Config;
-using GEOMETRICVOICE_1._0.Traslate;
 namespace GEOMETRICVOICE_1._0.Accesibility.Forms.MenuList
 {
     /// <summary>

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using GEOMETRICVOICE_1._0.Config.DialogMessages;
+using static GEOMETRICVOICE_1._0.Config.DialogMessages;
 using Side_Class = GEOMETRICVOICE_1._0.Config.DialogMessages.Side;
 
 namespace GEOMETRICVOICE_1._0.Accesibility.Forms.Verifications
