@@ -25,7 +25,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility
         {
             // Index 0 is the "..." placeholder that getVoiceList puts first. While it is selected,
             // the synthesizer keeps its current voice.
-            if(MainForm.enaDisVoice.listBoxItems.SelectedIndex!=0)
+            if(MainForm.voiceMenu.listBoxItems.SelectedIndex!=0)
                 ss.SelectVoice(ParamConfiguration.Language);
          
 

@@ -26,7 +26,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /* ---------- Lista de Opciones  ------------- */
         public void listBoxItems_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString().ToUpper() == "RETURN"){
+            if (e.KeyCode == Keys.Return){
                 // Index 0 is the points entry, not a voice, so Enter there changes nothing.
                 if(listBoxItems.SelectedIndex != 0)
                 {

@@ -50,7 +50,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             this.listBoxItems.Location = new System.Drawing.Point(124, 175);
             this.listBoxItems.Margin = new System.Windows.Forms.Padding(6);
             this.listBoxItems.Name = "listBoxItems";
-            this.listBoxItems.Size = new System.Drawing.Size(417, 184);
+            this.listBoxItems.Size = new System.Drawing.Size(417, 214);
             this.listBoxItems.TabIndex = 103;
             this.listBoxItems.SelectedIndexChanged += new System.EventHandler(this.listBoxItems_SelectedIndexChanged);
             this.listBoxItems.KeyDown += new System.Windows.Forms.KeyEventHandler(this.listBoxItems_KeyDown);
@@ -143,7 +143,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Black;
-            this.ClientSize = new System.Drawing.Size(683, 389);
+            this.ClientSize = new System.Drawing.Size(683, 419);
             this.Controls.Add(this.labelTitle);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.listBoxItems);

@@ -21,13 +21,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // Items are cleared first so a repeated call doesn't add duplicates. Their order sets
             // the indexes used in KeyUp and SelectedIndexChanged: 0 points label, 1 voice, 2
-            // printer, 3 speech rate, 4 defaults, 5 back.
+            // printer, 3 speech rate, 4 defaults, 5 voice on/off, 6 back.
             listBoxItems.Items.Clear();
             listBoxItems.Items.Add(MenuMessages.Yes_No.POINTS_LABEL);
             listBoxItems.Items.Add(MenuMessages.SettingsMenu.INST_VOICE_MSG);
             listBoxItems.Items.Add(MenuMessages.SettingsMenu.INST_PRINT_MSG);
             listBoxItems.Items.Add(MenuMessages.SettingsMenu.SCHRATE_MSG);
             listBoxItems.Items.Add(MenuMessages.SettingsMenu.DEFAUL_CONF_MSG);
+            listBoxItems.Items.Add(MenuMessages.SettingsMenu.EDIS_VOICE_MSG);
             if (Variables.IsTextEditor == true)
                 listBoxItems.Items.Add(MenuMessages.Yes_No.BACK_TE_LABEL);
             else
@@ -37,7 +38,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /* ---------- Lista de Opciones  ------------- */
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            if (e.KeyCode == Keys.Return)
             {
                 // Index 0 has no case, so Enter on the points label does nothing, and so does a
                 // selection of -1.
@@ -66,6 +67,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         ParamConfiguration.selectModalForm = Functions.DefaultConfigValues;
                         break;
                     case 5:
+                        Close();
+                        ParamConfiguration.selectModalForm = Functions.EnaDisVoice;
+                        break;
+                    case 6:
                         if (Variables.IsTextEditor == true)
                         {
                             Close();
@@ -116,6 +121,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     VoiceProcedure.speakAsinc(MenuMessages.SettingsMenu.DEFAUL_CONF_VOICE);
                     break;
                 case 5:
+                    VoiceProcedure.speakAsinc(MenuMessages.SettingsMenu.EDIS_VOICE_VOICE);
+                    break;
+                case 6:
                     if (Variables.IsTextEditor == true)
                         VoiceProcedure.speakAsinc(MenuMessages.Yes_No.BACK_TE_VOICE);
                     else
