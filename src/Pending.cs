@@ -26,13 +26,6 @@ namespace GEOMETRICVOICE_1._0.Geometric_Figures
 
 namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 {
-    public class Poly3Param : Form { public void preShown() { } public void formNavigator() { } }
-    public class Poly4Param : Form { public void preShown() { } public void formNavigator() { } }
-    public class Poly5Param : Form { public void preShown() { } public void formNavigator() { } }
-    public class PointParam : Form { public void preShown() { } }
-    public class LineParam : Form { public void preShown() { } public void formNavigator() { } public static void GetOut() { ParamConfiguration.selectModalForm = 0; } }
-    public class EllipseParam : Form { public void preShown() { } public void formNavigator() { } }
-    public class Poly_nSelection : Form { public void preShown() { } }
     public class ClearEditorMenu : Form { public void preShown() { } }
     public class DefaultConfigValues : Form { public void preShown() { } }
     public class BackInitialWindow : Form { public void preShown() { } }

@@ -254,6 +254,12 @@ namespace GEOMETRICVOICE_1._0.Config
                 public static string VOICE = "Cilindro.   Função: cylinder.    Atalho.    Alt + M";
                 public static string HELP = "Ajuda Cilindro";
             }
+
+            public static class Sphere
+            {
+                public static string LABEL = "Esfera                                  sphere                   (Alt + S)";
+                public static string VOICE = "Esfera.    Função: sphere.    Atalho.    Alt e S";
+            }
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         /// <summary>
         /// Rebuilds the list on each call, so calling it again adds no duplicates. The order added
-        /// here is what both switch statements rely on: index 0 is points and 23 is back. Inserting
+        /// here is what both switch statements rely on: index 0 is points and 24 is back. Inserting
         /// or moving an item shifts every case below.
         /// </summary>
         public void preShown()
@@ -44,6 +44,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             listBoxItems.Items.Add(MenuMessages.GeoFigSelectMenu.Hexa_Prism.LABEL);
             listBoxItems.Items.Add(MenuMessages.GeoFigSelectMenu.Cone.LABEL);
             listBoxItems.Items.Add(MenuMessages.GeoFigSelectMenu.Cylinder.LABEL);
+            listBoxItems.Items.Add(MenuMessages.GeoFigSelectMenu.Sphere.LABEL);
             listBoxItems.Items.Add(MenuMessages.Back.BACK_TEXTED_MSG);
             // After Clear the index is -1, so this assignment raises SelectedIndexChanged and the
             // first item is announced.
@@ -69,8 +70,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         break;
                     case 2:
                         this.Close();
-                        // For indexes 2 to 22, MenuSelectIdentify is the list index plus two:
-                        // index 2 gives 4 and index 22 gives 24. Keep that offset if items are
+                        // For indexes 2 to 23, MenuSelectIdentify is the list index plus two:
+                        // index 2 gives 4 and index 23 gives 25. Keep that offset if items are
                         // inserted.
                         Variables.MenuSelectIdentify = 4;
                         ParamConfiguration.selectModalForm = Functions.LineParam;
@@ -210,6 +211,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         VoiceProcedure.speakSync(MenuMessages.InsertParameters.Cylinder);
                         break;
                     case 23:
+                        this.Close();
+                        Variables.MenuSelectIdentify = 25;
+                        ParamConfiguration.selectModalForm = Functions.SphereParam;
+                        VoiceProcedure.speakSync(MenuMessages.InsertParameters.Sphere);
+                        break;
+                    case 24:
                         //BACK
                         this.Close();
                         // Same steps as GetOut, repeated here rather than called.
@@ -306,6 +313,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     VoiceProcedure.speakAsinc(MenuMessages.GeoFigSelectMenu.Cylinder.VOICE);
                     break;
                 case 23:
+                    VoiceProcedure.speakAsinc(MenuMessages.GeoFigSelectMenu.Sphere.VOICE);
+                    break;
+                case 24:
                     VoiceProcedure.speakAsinc(MenuMessages.Back.BACK_TEXTED_VOICE);
                     break;
             }
