@@ -246,7 +246,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void list1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 // Enter first moves the navigator to step 2, which leaves list1 disabled so it
                 // takes no more keys while the choice is handled. Only the warning path in

@@ -340,7 +340,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void list1_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 // Enter moves to the next field first and then stores the value of the field just
                 // left; a value that fails verification is simply not stored, and the user still
@@ -370,7 +370,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetBW();
@@ -389,7 +389,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Radius.RADIUS_VALUE);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetRad();
@@ -408,7 +408,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetCenX();
@@ -427,7 +427,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // Enter on the last field checks the whole form and inserts the circle instead of
                 // cycling back to step 1.

@@ -332,7 +332,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             // On Return the navigator moves on before GetText stores the selection. This happens
             // even when the value is not stored, so moving to the next field never depends on
             // validation.
-            if (e.KeyCode.ToString() == "Return"){
+            if (e.KeyCode == Keys.Return){
                 formNavigator();
                 GetText();}
             else if (e.KeyValue == 112) {//f1
@@ -350,7 +350,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter-=2; formNavigator();}
             else if (e.KeyValue == 112) {//f1
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth); }
-            else if (e.KeyCode.ToString() == "Return"){ 
+            else if (e.KeyCode == Keys.Return){ 
                 formNavigator();
                 GetBW();}
         }
@@ -361,7 +361,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter-=2; formNavigator();}
             else if (e.KeyValue == 112) {
                 VoiceProcedure.speakAsinc(MenuMessages.Different.Height); }
-            else if (e.KeyCode.ToString() == "Return"){ 
+            else if (e.KeyCode == Keys.Return){ 
                 formNavigator();
                 GetHeight();
             }
@@ -373,7 +373,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter-=2; formNavigator();}
             else if (e.KeyValue == 112) {//f1
                 VoiceProcedure.speakAsinc(MenuMessages.Radius.RADIUS_VALUE);}
-            else if (e.KeyCode.ToString() == "Return"){ 
+            else if (e.KeyCode == Keys.Return){ 
                 formNavigator();
                 GetRad();
             }
@@ -385,7 +385,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter-=2; formNavigator();}
             else if (e.KeyValue == 112) {//f1
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);}
-            else if (e.KeyCode.ToString() == "Return"){ 
+            else if (e.KeyCode == Keys.Return){ 
                 formNavigator();
                 GetCenX();
             }
@@ -397,7 +397,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter-=2; formNavigator();}
             else if (e.KeyValue == 112) {//f1
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);}
-            else if (e.KeyCode.ToString() == "Return"){ 
+            else if (e.KeyCode == Keys.Return){ 
                 // Box4 is the last field, so Return here runs the full check and submits the form
                 // instead of moving to another field.
                 getDataForm();

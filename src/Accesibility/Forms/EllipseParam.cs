@@ -376,7 +376,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void list1_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 // Enter moves to the next field first and then stores the value of the field just
                 // left; a value that fails verification is simply not stored, and the user still
@@ -406,7 +406,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetBW();
@@ -425,7 +425,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Radius.HORIZ_RADIUS_VALUE);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetHRad();
@@ -444,7 +444,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Radius.VECT_RADIUS_VALUE);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVRad();
@@ -463,7 +463,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetCenX();
@@ -482,7 +482,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // Enter on the last field checks the whole form and inserts the ellipse instead of
                 // cycling back to step 1.

@@ -53,8 +53,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e)
         {
-            // Enter is acted on when the key is released. The key name is compared in upper case.
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            // Enter is acted on when the key is released.
+            if (e.KeyCode == Keys.Return)
             {
                 switch (listBoxItems.SelectedIndex)
                 {

@@ -592,7 +592,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void list1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetText();
@@ -628,7 +628,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Config.MenuMessages.BorderWidth_Parameters_List.BorderWidth
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The next step is opened and its prompt spoken before the value is read. GetBW
                 // stores the value only when verification passes; otherwise the previous stored
@@ -656,7 +656,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X1
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX1();
@@ -681,7 +681,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y1
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY1();
@@ -706,7 +706,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X2
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX2();
@@ -731,7 +731,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y2
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY2();
@@ -756,7 +756,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X3
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX3();
@@ -781,7 +781,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y3
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The last field does not advance. Enter here runs the full validation and, on
                 // success, the hand-off to the text editor.

@@ -672,7 +672,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void list1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetText();
@@ -708,7 +708,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Config.MenuMessages.BorderWidth_Parameters_List.BorderWidth
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The next step is opened and its prompt spoken before the value is read. GetBW
                 // stores the value only when verification passes; otherwise the previous stored
@@ -736,7 +736,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X1
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX1();
@@ -761,7 +761,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y1
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY1();
@@ -786,7 +786,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X2
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX2();
@@ -811,7 +811,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y2
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY2();
@@ -836,7 +836,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X3
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX3();
@@ -861,7 +861,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y3
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY3();
@@ -886,7 +886,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X4
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX4();
@@ -911,7 +911,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y4
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The last field does not advance. Enter here runs the full validation and, on
                 // success, the hand-off to the text editor.

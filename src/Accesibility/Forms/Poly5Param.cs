@@ -753,7 +753,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void list1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetText();
@@ -789,7 +789,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Config.MenuMessages.BorderWidth_Parameters_List.BorderWidth
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The next step is opened and its prompt spoken before the value is read. GetBW
                 // stores the value only when verification passes; otherwise the previous stored
@@ -817,7 +817,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X1
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX1();
@@ -842,7 +842,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y1
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY1();
@@ -867,7 +867,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X2
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX2();
@@ -892,7 +892,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y2
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY2();
@@ -917,7 +917,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X3
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX3();
@@ -942,7 +942,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y3
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY3();
@@ -967,7 +967,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X4
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX4();
@@ -992,7 +992,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y4
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY4();
@@ -1017,7 +1017,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X5
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX5();
@@ -1042,7 +1042,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y5
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The last field does not advance. Enter here runs the full validation and, on
                 // success, the hand-off to the text editor.

@@ -833,7 +833,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void list1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetText();
@@ -869,7 +869,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Config.MenuMessages.BorderWidth_Parameters_List.BorderWidth
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The next step is opened and its prompt spoken before the value is read. GetBW
                 // stores the value only when verification passes; otherwise the previous stored
@@ -897,7 +897,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X1
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX1();
@@ -922,7 +922,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y1
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY1();
@@ -947,7 +947,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X2
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX2();
@@ -972,7 +972,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y2
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY2();
@@ -997,7 +997,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X3
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX3();
@@ -1022,7 +1022,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y3
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY3();
@@ -1047,7 +1047,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X4
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX4();
@@ -1072,7 +1072,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y4
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY4();
@@ -1097,7 +1097,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X5
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX5();
@@ -1122,7 +1122,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y5
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertY5();
@@ -1147,7 +1147,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_X6
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetVertX6();
@@ -1171,7 +1171,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     Vextexes.VEX_Y6
                     );
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The last field does not advance. Enter here runs the full validation and, on
                 // success, the hand-off to the text editor.

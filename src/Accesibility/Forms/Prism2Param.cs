@@ -442,7 +442,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // Compares the key name as a string, so only the key whose KeyCode is Return triggers
             // this.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 // Focus moves to the next field before the texture is stored; GetText only reads
                 // list1.SelectedIndex, so this order does not change the stored value.
@@ -472,7 +472,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // formNavigator runs before GetBW, so focus and the spoken prompt move on to the
                 // next field even when the value fails GetBW's check.
@@ -494,7 +494,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(MenuMessages.Different.SIDE);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetSide();
@@ -514,7 +514,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(MenuMessages.Different.Z_AXIS_L);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetZLength();
@@ -534,7 +534,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetCenX();
@@ -554,7 +554,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // Enter in the last field submits the whole form instead of advancing the counter,
                 // so the step-6 wraparound in formNavigator is not reached from here.

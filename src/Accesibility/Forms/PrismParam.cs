@@ -441,9 +441,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void list1_KeyUp(object sender, KeyEventArgs e)
         {
-            string key = e.KeyCode.ToString();
-
-            if (key == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 // formNavigator runs before GetText, so focus and the spoken prompt move on even
                 // when the texture check fails.
@@ -473,7 +471,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(Config.MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetBW();
@@ -494,7 +492,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Different.X_AXIS_L);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetXLength();
@@ -515,7 +513,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Different.Y_AXIS_L);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetYLength();
@@ -536,7 +534,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Different.Z_AXIS_L);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetZLength();
@@ -557,7 +555,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Positions.POS_X);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetCenX();
@@ -578,7 +576,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Positions.POS_Y);
             }
 
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The last field does not advance. It runs the full validation and insertion
                 // instead, because a formNavigator call here would wrap back to the list.

@@ -435,7 +435,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // On Enter, formNavigator moves the focus first. The Get method still reads the field
             // that was just left, because its value is not cleared when the field is disabled.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetText();
@@ -467,7 +467,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetBW();
@@ -486,7 +486,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Different.Height);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetHeight();
@@ -505,7 +505,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Different.X_AXIS_L);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetXLength();
@@ -524,7 +524,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
                 GetCenX();
@@ -543,7 +543,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
             }
-            else if (e.KeyCode.ToString() == "Return")
+            else if (e.KeyCode == Keys.Return)
             {
                 // The last field does not advance. Enter here runs the full verification and
                 // inserts the code.

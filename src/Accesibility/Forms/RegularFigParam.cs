@@ -468,7 +468,7 @@ public class RegularFigParam : Form
     /// </summary>
     private void  list1_KeyUp(object sender, KeyEventArgs e)
     {
-        if (e.KeyCode.ToString() == "Return")
+        if (e.KeyCode == Keys.Return)
         {
             formNavigator();
             GetText();
@@ -495,7 +495,7 @@ public class RegularFigParam : Form
         {
             VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
         }
-        else if (e.KeyCode.ToString() == "Return")
+        else if (e.KeyCode == Keys.Return)
         {
             formNavigator();
             GetBW();
@@ -514,7 +514,7 @@ public class RegularFigParam : Form
         {
             VoiceProcedure.speakAsinc(MenuMessages.Different.SIDE);
         }
-        else if (e.KeyCode.ToString() == "Return")
+        else if (e.KeyCode == Keys.Return)
         {
             formNavigator();
             GetSide();
@@ -532,7 +532,7 @@ public class RegularFigParam : Form
         {
             VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
         }
-        else if (e.KeyCode.ToString() == "Return")
+        else if (e.KeyCode == Keys.Return)
         {
             formNavigator();
             GetCenX();
@@ -551,7 +551,7 @@ public class RegularFigParam : Form
         {
             VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
         }
-        else if (e.KeyCode.ToString() == "Return")
+        else if (e.KeyCode == Keys.Return)
         {
             // The last field does not advance. Enter here checks every value and submits the
             // figure.

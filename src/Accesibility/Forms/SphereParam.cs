@@ -336,7 +336,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // Enter moves the navigator on first and only then stores the value. The focus
             // therefore moves to the next field even if the stored value is not taken.
-            if (e.KeyCode.ToString() == "Return")//se teclar enter
+            if (e.KeyCode == Keys.Return)//se teclar enter
             {
                 formNavigator();
                 GetText();
@@ -362,7 +362,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
-            else if (e.KeyCode.ToString() == "Return")//se teclar enter
+            else if (e.KeyCode == Keys.Return)//se teclar enter
             {
                 // The same order as in the list: move on first, then store the border width.
                 formNavigator();
@@ -382,7 +382,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Radius.RADIUS_VALUE);
             }
-            else if (e.KeyCode.ToString() == "Return")//se teclar enter
+            else if (e.KeyCode == Keys.Return)//se teclar enter
             {
                 // The radius is stored after the navigator has moved on to the X position.
                 formNavigator();
@@ -402,7 +402,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
             }
-            else if (e.KeyCode.ToString() == "Return")//se teclar enter
+            else if (e.KeyCode == Keys.Return)//se teclar enter
             {
                 // The X centre is stored after the navigator has moved on to the Y position.
                 formNavigator();
@@ -422,7 +422,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
             }
-            else if (e.KeyCode.ToString() == "Return")//se teclar enter
+            else if (e.KeyCode == Keys.Return)//se teclar enter
             {
                 // Enter on the last field does not step on. It runs full validation and, if that
                 // passes, hands the sphere to the text editor.

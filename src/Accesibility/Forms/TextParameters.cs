@@ -400,7 +400,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             // This handler is wired to Box0's KeyUp. The title field advances first and is
             // validated afterwards. When it is empty, Verf_Text resets the counter to 0 and
             // navigates again, which cancels the advance and returns to Box0.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
 
                 formNavigator();
@@ -440,7 +440,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
             // This follows the same advance-then-validate order as the title field. An empty X
             // label brings the counter back to 1, and with it Box1.
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 formNavigator();
 
@@ -478,7 +478,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             }
 
 
-            if (e.KeyCode.ToString() == "Return")
+            if (e.KeyCode == Keys.Return)
             {
                 getDataForm();
 
