@@ -75,7 +75,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     list1.Enabled = true;
                     list1.Focus();
                     list1.Select();
-                    VoiceProcedure.speakAsinc(MenuMessages.Texture_Parameters_List.TEXTURE);
+                    VoiceProcedure.speakAsinc(MenuMessages.Axis.Title);
 
                     break;
 

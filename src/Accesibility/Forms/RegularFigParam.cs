@@ -72,6 +72,7 @@ public class RegularFigParam : Form
 
         // Only the title changes per figure; values not listed keep the designer title. The cube
         // (17) also renames the side field, because that value is read as an edge length.
+        this.label5.Text = "Valor do Lado";
         switch (Variables.MenuSelectIdentify) {
             case 5:
 
@@ -318,7 +319,7 @@ public class RegularFigParam : Form
             // spoken confirmation.
             switch (Variables.MenuSelectIdentify) {
                 case 5:
-                    VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Tri_Prism_Insert);
+                    VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Triangle_Insert);
                     VoiceProcedure.speakSync(MenuMessages.Voice_Menus.TEXTED_VOICE);
                     break;
                 case 6:
@@ -334,7 +335,7 @@ public class RegularFigParam : Form
                     VoiceProcedure.speakSync(MenuMessages.Voice_Menus.TEXTED_VOICE);
                     break;
                 case 11:
-                    VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Hexa_Prism_Insert);
+                    VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Hexagon_Insert);
                     VoiceProcedure.speakSync(MenuMessages.Voice_Menus.TEXTED_VOICE);
                     break;
                 case 12:
