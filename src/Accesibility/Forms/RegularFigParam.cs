@@ -72,6 +72,7 @@ public class RegularFigParam : Form
 
         // Only the title changes per figure; values not listed keep the designer title. The cube
         // (17) also renames the side field, because that value is read as an edge length.
+        this.label5.Text = "Valor do Lado";
         switch (Variables.MenuSelectIdentify) {
             case 5:
 
@@ -318,7 +319,7 @@ public class RegularFigParam : Form
             // spoken confirmation.
             switch (Variables.MenuSelectIdentify) {
                 case 5:
-                    VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Tri_Prism_Insert);
+                    VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Triangle_Insert);
                     VoiceProcedure.speakSync(MenuMessages.Voice_Menus.TEXTED_VOICE);
                     break;
                 case 6:
@@ -334,7 +335,7 @@ public class RegularFigParam : Form
                     VoiceProcedure.speakSync(MenuMessages.Voice_Menus.TEXTED_VOICE);
                     break;
                 case 11:
-                    VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Hexa_Prism_Insert);
+                    VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Hexagon_Insert);
                     VoiceProcedure.speakSync(MenuMessages.Voice_Menus.TEXTED_VOICE);
                     break;
                 case 12:
@@ -468,7 +469,7 @@ public class RegularFigParam : Form
     /// </summary>
     private void  list1_KeyUp(object sender, KeyEventArgs e)
     {
-        if (e.KeyCode.ToString() == "Return")
+        if (e.KeyCode == Keys.Return)
         {
             formNavigator();
             GetText();
@@ -495,7 +496,7 @@ public class RegularFigParam : Form
         {
             VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
         }
-        else if (e.KeyCode.ToString() == "Return")
+        else if (e.KeyCode == Keys.Return)
         {
             formNavigator();
             GetBW();
@@ -514,7 +515,7 @@ public class RegularFigParam : Form
         {
             VoiceProcedure.speakAsinc(MenuMessages.Different.SIDE);
         }
-        else if (e.KeyCode.ToString() == "Return")
+        else if (e.KeyCode == Keys.Return)
         {
             formNavigator();
             GetSide();
@@ -532,7 +533,7 @@ public class RegularFigParam : Form
         {
             VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
         }
-        else if (e.KeyCode.ToString() == "Return")
+        else if (e.KeyCode == Keys.Return)
         {
             formNavigator();
             GetCenX();
@@ -551,7 +552,7 @@ public class RegularFigParam : Form
         {
             VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
         }
-        else if (e.KeyCode.ToString() == "Return")
+        else if (e.KeyCode == Keys.Return)
         {
             // The last field does not advance. Enter here checks every value and submits the
             // figure.
