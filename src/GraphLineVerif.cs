@@ -530,7 +530,7 @@ namespace GEOMETRICVOICE_1._0
             {
                 // This branch handles more than four values. The check on the count keeps indexes
                 // 0 to 3 in range for the integer checks below.
-                MainForm.modalFormDialogSingleBlack.defineParameters(Config.DialogMessages.Miss_Spare.SPARE4_PARAM_MSG + DialogMessages.ENTER2CONTINUE, Config.DialogMessages.Miss_Spare.MISS4_PARAM_VOICE + DialogMessages.ENTER2CONTINUE);
+                MainForm.modalFormDialogSingleBlack.defineParameters(Config.DialogMessages.Miss_Spare.SPARE4_PARAM_MSG + DialogMessages.ENTER2CONTINUE, Config.DialogMessages.Miss_Spare.SPARE4_PARAM_VOICE + DialogMessages.ENTER2CONTINUE);
                 GEOMETRICVOICE_1._0.Accesibility.Functions.SelectModalForm(GEOMETRICVOICE_1._0.Accesibility.Functions.ModalFormDialogSingleBlack);
                 ReturnFalse = false; MainForm.textEditorForm.posLine(Variables.TextEdLineConter, Variables.OpenParen + 1); 
             }
@@ -808,7 +808,7 @@ namespace GEOMETRICVOICE_1._0
                 // This handles too many parameters, with the same set of A values as the
                 // missing-parameter branch.
                 if (A == 5) { MainForm.modalFormDialogSingleBlack.defineParameters(Config.DialogMessages.Miss_Spare.SPARE5_PARAM_MSG + DialogMessages.ENTER2CONTINUE, Config.DialogMessages.Miss_Spare.SPARE5_PARAM_VOICE + DialogMessages.ENTER2CONTINUE); }
-                if (A == 6) { MainForm.modalFormDialogSingleBlack.defineParameters(Config.DialogMessages.Miss_Spare.SPARE6_PARAM_MSG + DialogMessages.ENTER2CONTINUE, Config.DialogMessages.Miss_Spare.SPARE5_PARAM_VOICE + DialogMessages.ENTER2CONTINUE); }
+                if (A == 6) { MainForm.modalFormDialogSingleBlack.defineParameters(Config.DialogMessages.Miss_Spare.SPARE6_PARAM_MSG + DialogMessages.ENTER2CONTINUE, Config.DialogMessages.Miss_Spare.SPARE6_PARAM_VOICE + DialogMessages.ENTER2CONTINUE); }
                 if (A == 7) { MainForm.modalFormDialogSingleBlack.defineParameters(Config.DialogMessages.Miss_Spare.SPARE7_PARAM_MSG + DialogMessages.ENTER2CONTINUE, Config.DialogMessages.Miss_Spare.SPARE7_PARAM_VOICE + DialogMessages.ENTER2CONTINUE); }
                 if (A == 8) { MainForm.modalFormDialogSingleBlack.defineParameters(Config.DialogMessages.Miss_Spare.SPARE8_PARAM_MSG + DialogMessages.ENTER2CONTINUE, Config.DialogMessages.Miss_Spare.SPARE8_PARAM_VOICE + DialogMessages.ENTER2CONTINUE); }
                 if (A == 10) { MainForm.modalFormDialogSingleBlack.defineParameters(Config.DialogMessages.Miss_Spare.SPARE10_PARAM_MSG + DialogMessages.ENTER2CONTINUE, Config.DialogMessages.Miss_Spare.SPARE10_PARAM_VOICE + DialogMessages.ENTER2CONTINUE); }

@@ -1952,6 +1952,13 @@ namespace GEOMETRICVOICE_1._0
 
         private void fastSphereToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            if (ParamConfiguration.selectForm == 5)
+            {
+
+                textEditorForm.insertLine(textEditorForm.getLineDownToUp(1), "sphere(1,1,1,0,0);\n");
+                VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Sphere_Stand_Insert);
+                LastLineUbication();
+            }
         }
 
         private void fastTitleToolStripMenuItem_Click(object sender, EventArgs e)
