@@ -374,10 +374,11 @@ namespace GEOMETRICVOICE_1._0
 
                     }
                 }
-                // This is reached when the loop read through the last line. Only when
-                // Variables.Warning is set are the success and print-suggestion messages spoken;
-                // the last one is spoken asynchronously so it does not block.
-                if (textEditorForm.numberOFLinesMAX() == Variables.TextEdLineConter + 1)
+                // This is reached when the loop read through the last line with no error (an error
+                // dialog sets LineVerifBreaker when shown). Only when Variables.Warning is set are
+                // the success and print-suggestion messages spoken; the last one is spoken
+                // asynchronously so it does not block.
+                if (textEditorForm.numberOFLinesMAX() == Variables.TextEdLineConter + 1 && !Variables.LineVerifBreaker)
                 {
 
                     if (Variables.Warning == false)
