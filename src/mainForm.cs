@@ -374,10 +374,11 @@ namespace GEOMETRICVOICE_1._0
 
                     }
                 }
-                // This is reached when the loop read through the last line. Only when
-                // Variables.Warning is set are the success and print-suggestion messages spoken;
-                // the last one is spoken asynchronously so it does not block.
-                if (textEditorForm.numberOFLinesMAX() == Variables.TextEdLineConter + 1)
+                // This is reached when the loop read through the last line with no error (an error
+                // dialog sets LineVerifBreaker when shown). Only when Variables.Warning is set are
+                // the success and print-suggestion messages spoken; the last one is spoken
+                // asynchronously so it does not block.
+                if (textEditorForm.numberOFLinesMAX() == Variables.TextEdLineConter + 1 && !Variables.LineVerifBreaker)
                 {
 
                     if (Variables.Warning == false)
@@ -1952,6 +1953,13 @@ namespace GEOMETRICVOICE_1._0
 
         private void fastSphereToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            if (ParamConfiguration.selectForm == 5)
+            {
+
+                textEditorForm.insertLine(textEditorForm.getLineDownToUp(1), "sphere(1,1,1,0,0);\n");
+                VoiceProcedure.speakSync(MenuMessages.InserDoneParam.Sphere_Stand_Insert);
+                LastLineUbication();
+            }
         }
 
         private void fastTitleToolStripMenuItem_Click(object sender, EventArgs e)
