@@ -16,6 +16,8 @@ namespace GEOMETRICVOICE_1._0.Index
             // InitializeComponent must run first, because SetVolumen moves the sound icons and
             // would fail on null labels.
             this.InitializeComponent();
+            // Mono fires a hidden MDI child's menu shortcuts too: this menu acts only while shown.
+            this.VisibleChanged += (sender, e) => accessibilityToolStripMenuItem.DropDown.Enabled = Visible;
             this.SetVolumen();
             // Loading the config file fills Variables.SplitConfiValues, which the lines below
             // index from 0 to 4. A file with fewer than five fields throws
