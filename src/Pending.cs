@@ -33,12 +33,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
     public class LineParam : Form { public void preShown() { } public void formNavigator() { } public static void GetOut() { ParamConfiguration.selectModalForm = 0; } }
     public class EllipseParam : Form { public void preShown() { } public void formNavigator() { } }
     public class Poly_nSelection : Form { public void preShown() { } }
-    public class ClearEditorMenu : Form { public void preShown() { } }
     public class DefaultConfigValues : Form { public void preShown() { } }
-    public class BackInitialWindow : Form { public void preShown() { } }
     public class PrintMenu : Form { public void preShown() { } }
     public class PrintFigGeoMenu : Form { public void preShown() { } }
     public class EnaDisVoice : Form { public ListBox listBoxItems = new ListBox(); public void preShown() { } }
     public class PrintInkMenu : Form { public void preShown() { } }
-    public class FileSelectionMenu : Form { public void preShown() { } }
 }
