@@ -40,11 +40,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e)
         {
-            // Enter and Return share one key code, and the key's name is compared after
-            // upper-casing.
-            string key = e.KeyCode.ToString().ToUpper();
-
-            if (key == "RETURN")
+            // Enter and Return share one key code. Its name is "Enter" under Mono, so the
+            // value is compared, not the name.
+            if (e.KeyCode == Keys.Return)
             {
                 // Index 0 has no Enter action. Indices 1 to 5 each close the form, set SaveIndex
                 // (legend in SaveFileMenu) and open SaveFileMenu; 6 goes back to the editor.

@@ -43,7 +43,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e)
         {
             // Enter is handled on key up; every other key only reaches the key-value check below.
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            // The value is compared: the key's name is "Enter" under Mono.
+            if (e.KeyCode == Keys.Return)
             {
                 // The warning flag is cleared for any Enter, including Enter on the prompt line at
                 // index 0, which has no case and leaves the form open.
