@@ -60,11 +60,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         {
                             /// 1-OPTION_SAVE_CURRENT_FLODER_DIALOG_PROC.YES_OPTION
                             case 1:
-                                // The path is the plain concatenation of FolderRoot and
-                                // deployedFilename, with no separator added. The file is written
-                                // before the confirmation dialog, so the dialog always reports a
-                                // save that has already happened.
-                                FileManager.fileWrite(ParamConfiguration.FolderRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
+                                // The path is the plain concatenation of deployedRoot (the folder
+                                // the file was loaded from, which browsing in the Explorer leaves
+                                // alone, unlike FolderRoot) and deployedFilename, with no separator
+                                // added. The file is written before the confirmation dialog, so the
+                                // dialog always reports a save that has already happened.
+                                FileManager.fileWrite(ParamConfiguration.deployedRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
                                 MainForm.modalFormDialogSingleBlack.defineParameters3(DialogMessages.DifferOptionDg.FILE_OPTION_TITLE, DialogMessages.DifferOptionDg.SAVE_FILE_MSG + DialogMessages.ENTER2CONTINUE, DialogMessages.DifferOptionDg.SAVE_FILE_VOICE + DialogMessages.ENTER2CONTINUE);
                                 Functions.SelectModalForm(Functions.ModalFormDialogSingleBlack);
 
@@ -80,7 +81,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 break;
                             /// 2-OPTION_SAVE_CURRENT_FLODER_DIALOG_PROC.NEW_OPTION
                             case 2:
-                                FileManager.fileWrite(ParamConfiguration.FolderRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
+                                FileManager.fileWrite(ParamConfiguration.deployedRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
                                 MainForm.modalFormDialogSingleBlack.defineParameters3(DialogMessages.DifferOptionDg.FILE_OPTION_TITLE, DialogMessages.DifferOptionDg.SAVE_FILE_MSG + DialogMessages.ENTER2CONTINUE, DialogMessages.DifferOptionDg.SAVE_FILE_VOICE + DialogMessages.ENTER2CONTINUE);
                                 Functions.SelectModalForm(Functions.ModalFormDialogSingleBlack);
                                 this.Close();
@@ -90,7 +91,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 break;
                             /// 3-OPTION_SAVE_CURRENT_FLODER_DIALOG_PROC.OPEN_OPTION
                             case 3:
-                                FileManager.fileWrite(ParamConfiguration.FolderRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
+                                FileManager.fileWrite(ParamConfiguration.deployedRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
                                 MainForm.modalFormDialogSingleBlack.defineParameters3(DialogMessages.DifferOptionDg.FILE_OPTION_TITLE, DialogMessages.DifferOptionDg.SAVE_FILE_MSG + DialogMessages.ENTER2CONTINUE, DialogMessages.DifferOptionDg.SAVE_FILE_VOICE + DialogMessages.ENTER2CONTINUE);
                                 Functions.SelectModalForm(Functions.ModalFormDialogSingleBlack);
                                 this.Close();
@@ -100,7 +101,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 break;
                             /// B4-OPTION_SAVE_CURRENT_FLODER_DIALOG_PROC.BACK_ITENS_OPTION
                             case 4:
-                                FileManager.fileWrite(ParamConfiguration.FolderRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
+                                FileManager.fileWrite(ParamConfiguration.deployedRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
                                 MainForm.modalFormDialogSingleBlack.defineParameters3(DialogMessages.DifferOptionDg.FILE_OPTION_TITLE, DialogMessages.DifferOptionDg.SAVE_FILE_MSG + DialogMessages.ENTER2CONTINUE, DialogMessages.DifferOptionDg.SAVE_FILE_VOICE + DialogMessages.ENTER2CONTINUE);
                                 Functions.SelectModalForm(Functions.ModalFormDialogSingleBlack);
                                 MainForm.saveFileMenu.Close();
@@ -108,7 +109,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 break;
                             /// 5-CHANGE CURRENT FOLDER IN SAVE_EDITOR
                             case 5:
-                                FileManager.fileWrite(ParamConfiguration.FolderRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
+                                FileManager.fileWrite(ParamConfiguration.deployedRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
                                 MainForm.modalFormDialogSingleBlack.defineParameters3(DialogMessages.DifferOptionDg.FILE_OPTION_TITLE, DialogMessages.DifferOptionDg.SAVE_FILE_MSG + DialogMessages.ENTER2CONTINUE, DialogMessages.DifferOptionDg.SAVE_FILE_VOICE + DialogMessages.ENTER2CONTINUE);
                                 Functions.SelectModalForm(Functions.ModalFormDialogSingleBlack);
                                 this.Close();
@@ -119,7 +120,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 break;
                             /// 6-GO_TO_EXPLORATION_FROM_SAVE_EDITOR
                             case 6:
-                                FileManager.fileWrite(ParamConfiguration.FolderRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
+                                FileManager.fileWrite(ParamConfiguration.deployedRoot + ParamConfiguration.deployedFilename, MainForm.textEditorForm.getEditorText());
                                 MainForm.modalFormDialogSingleBlack.defineParameters3(DialogMessages.DifferOptionDg.FILE_OPTION_TITLE, DialogMessages.DifferOptionDg.SAVE_FILE_MSG + DialogMessages.ENTER2CONTINUE, DialogMessages.DifferOptionDg.SAVE_FILE_VOICE + DialogMessages.ENTER2CONTINUE);
                                 Functions.SelectModalForm(Functions.ModalFormDialogSingleBlack);
                                 this.Close();
