@@ -64,7 +64,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                     case 1:
                         Close();
                         ParamConfiguration.selectModalForm = 0;
-                        // The same steps as the clear(); command of the editor.
+                        // The same steps as the clear(); command of the editor, after the chart
+                        // cleaning that the compile does before it reads that command.
+                        MainForm.SpaceCleaner();
                         MainForm.textEditorForm.TextEditor.Clear();
                         VoiceProcedure.speakSync(MenuMessages.Extras.TE_CLEAR_VOICE);
                         MainForm.CleanSheets();
