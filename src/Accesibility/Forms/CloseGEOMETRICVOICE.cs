@@ -54,9 +54,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
         }
 
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e) {
-            // Keys.Enter and Keys.Return share one value whose name is "Return", so this matches
-            // the Enter key.
-            if (e.KeyCode.ToString().ToUpper() == "RETURN") {
+            // Keys.Enter and Keys.Return share one value, so this matches the Enter key.
+            if (e.KeyCode == Keys.Return) {
                 switch (listBoxItems.SelectedIndex) {
                     // Index 0 is the question entry, so Enter on it does nothing.
                     case 0:

@@ -38,7 +38,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e)
             {
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            if (e.KeyCode == Keys.Return)
             {
                 Variables.Warning = false;
                 switch (listBoxItems.SelectedIndex)

@@ -60,7 +60,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         }
         public void listBoxItems_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            if (e.KeyCode == Keys.Return)
             { 
                
                 int del;

@@ -48,7 +48,7 @@ public class ExplorerOptions : Form
 
         // Actions run on key release, and only for Enter. The Escape handling is in
         // listBoxItems_KeyDown.
-        if (e.KeyCode.ToString().ToUpper() == "RETURN")
+        if (e.KeyCode == Keys.Return)
         {
 
             /*****************************Copiar**************************/

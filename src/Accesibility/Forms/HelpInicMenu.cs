@@ -147,7 +147,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
             // Enter and Escape act the same way. Both close this form, then the settings menu,
             // without the fade form that Ctrl+Q and Alt+F4 show.
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            if (e.KeyCode == Keys.Return)
             {
                 this.Close();
                 ModalFormNewFile.CloseSettingsMenu();

@@ -147,9 +147,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void HelpInicMenu_KeyUp(object sender, KeyEventArgs e)
         {
-            // Enter is recognised by the upper-cased name of its key code instead of by a Keys
-            // value.
-            if(e.KeyCode.ToString().ToUpper() == "RETURN")//RETURN
+            // Enter is recognised by its Keys value: under Mono its name is "Enter", not
+            // "Return".
+            if(e.KeyCode == Keys.Return)//RETURN
             {               
                this.Close();
                // The help form is closed before the settings menu, in both the Enter and the

@@ -51,11 +51,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e)
         {
-            // Enter and Return share one key code, and the key's name is compared after
-            // upper-casing.
-            string key = e.KeyCode.ToString().ToUpper();
-
-            if (key == "RETURN")
+            // Enter and Return share one key code. Its name is "Enter" under Mono, so the
+            // value is compared, not the name.
+            if (e.KeyCode == Keys.Return)
             {
                 // Index 0 has no Enter action. Indices 1 to 6 each close the form and set
                 // selectModalForm to a code that the rest of the program reads.

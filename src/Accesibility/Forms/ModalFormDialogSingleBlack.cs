@@ -67,9 +67,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void ModalFormDialogSingle_KeyUp(object sender, KeyEventArgs e)
         {
 
-            // Keys.Enter and Keys.Return share one value, so the key's printed name is compared in
-            // upper case.
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            // Keys.Enter and Keys.Return share one value, so the value is compared (its printed
+            // name differs between runtimes).
+            if (e.KeyCode == Keys.Return)
             {
 
                 if (Variables.Warning == true)

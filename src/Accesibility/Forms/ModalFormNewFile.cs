@@ -41,7 +41,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void textBoxFileName_KeyUp(object sender, KeyEventArgs e)
         {
 
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            if (e.KeyCode == Keys.Return)
             {
 
                 // Removing spaces makes a name of only spaces, such as "   ", become empty, so the

@@ -55,7 +55,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            if (e.KeyCode == Keys.Return)
             {
                 // Index 0 is the "go up one level" entry, not a real folder or file.
                 if (listBoxItems.SelectedIndex == 0)

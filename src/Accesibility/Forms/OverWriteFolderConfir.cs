@@ -60,7 +60,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            if (e.KeyCode == Keys.Return)
             {
                 // Actions run on Enter key-up. Escape is handled separately on KeyDown.
                 switch (this.listBoxItems.SelectedIndex)

@@ -67,7 +67,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
         }
 
         private void listBoxItems_KeyUp(object sender, KeyEventArgs e) {
-            if (e.KeyCode.ToString().ToUpper() == "RETURN") {
+            if (e.KeyCode == Keys.Return) {
                 switch (listBoxItems.SelectedIndex) {
                     // Index 0 has no case here, so Enter on the first option leaves the form open.
                     case 1:
