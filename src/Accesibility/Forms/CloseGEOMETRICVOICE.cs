@@ -69,6 +69,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                         break;
                     case 2:
                         Close();
+                        ParamConfiguration.selectModalForm = 0;
                         VoiceProcedure.speakSync(MenuMessages.Back.BACKING_INT_WIND_VOICE);
                         VoiceProcedure.speakAsinc(MenuMessages.Voice_Menus.INIT_MENU_VOICE);
                         break;

@@ -96,6 +96,10 @@ public class ExplorerOptions : Form
                     {
                         string TextoESC;
                         Variables.PasteSelectIndex = Variables.ListItem;
+                        // A paste is not an import: the flags left by Importar are cleared, or the
+                        // other-name and overwrite paths would write into Arquivos_Recebidos.
+                        Variables.ImportFlag = "false";
+                        Variables.FromImport = false;
                         TypeVerif(Variables.PasteSelectIndex);
                         if (Variables.isFile == true)
                         {
@@ -231,14 +235,14 @@ public class ExplorerOptions : Form
                             string TrabalhoFolder = ParamConfiguration.TrabalhoRoot;
                             string FolderExemplos = ParamConfiguration.TrabalhoRoot + "Exemplos\\";
                             string Folder_Recebida = ParamConfiguration.TrabalhoRoot + "Arquivos_Recebidos\\";
-                            string sourceConfig = ParamConfiguration.InstallRoot + "Configurações\\";
-                            string sourceAudio = ParamConfiguration.InstallRoot + "Áudios\\";
-                            string sourceInstall = ParamConfiguration.InstallRoot;
+                            string sourceConfig = ParamConfiguration.InstallRoot + "\\Configurações\\";
+                            string sourceAudio = ParamConfiguration.InstallRoot + "\\Áudios\\";
+                            string sourceInstall = ParamConfiguration.InstallRoot + "\\";
 
                             // Protected folders are matched by exact string equality on full paths
-                            // with a trailing backslash, so the comparison is case-sensitive. Both
-                            // TrabalhoRoot and InstallRoot are compared as given. This check
-                            // blocks only this rename path.
+                            // with a trailing backslash, so the comparison is case-sensitive.
+                            // InstallRoot has no trailing separator, so one is added before the
+                            // folder names. This check blocks only this rename path.
                             if (sourceFold == sourceInstall || sourceFold == TrabalhoFolder || sourceFold == FolderExemplos || sourceFold == Folder_Recebida || sourceFold == sourceConfig || sourceFold == sourceAudio)
                             {
                                 string TextoESC = "Essa pasta não se pode renomear.  Por favor, selecione uma outra opção. ";
@@ -306,10 +310,10 @@ public class ExplorerOptions : Form
                             string FolderExemplos = ParamConfiguration.TrabalhoRoot + "Exemplos\\";
                             string Folder_Recebida = ParamConfiguration.TrabalhoRoot + "Arquivos_Recebidos\\";
                             string TrabalhoFolder = ParamConfiguration.TrabalhoRoot;
-                            string sourceConfig = ParamConfiguration.InstallRoot + "Configurações\\";
-                            string sourceAudio = ParamConfiguration.InstallRoot + "Áudios\\";
-                            string sourceAudioNovo = ParamConfiguration.InstallRoot + "Áudios\\";
-                            string sourceInstall = ParamConfiguration.InstallRoot;
+                            string sourceConfig = ParamConfiguration.InstallRoot + "\\Configurações\\";
+                            string sourceAudio = ParamConfiguration.InstallRoot + "\\Áudios\\";
+                            string sourceAudioNovo = ParamConfiguration.InstallRoot + "\\Áudios\\";
+                            string sourceInstall = ParamConfiguration.InstallRoot + "\\";
                            
                             if (sourceFold == sourceInstall || sourceFold == sourceAudioNovo || sourceFold == FolderExemplos || sourceFold == Folder_Recebida || sourceFold == TrabalhoFolder || sourceFold == sourceConfig || sourceFold == sourceAudio)
                             {

@@ -209,7 +209,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                     ExplorerOptions.CopyAll(Variables.diSource, Variables.diTarget);
                                     Close();
                                     VoiceProcedure.speakSync(@"Arquivos e subdirectórios da pasta   " + Variables.CopySelectIndex + @"    Colados na pasta: " + Variables.PasteSelectIndex + @", com o nome: " + Variables.Rename);
-                                    CloseSettingsMenu();
+                                    // The explorer is still open below, as after a file pasted
+                                    // with another name.
+                                    ParamConfiguration.selectModalForm = 0;
+                                    VoiceProcedure.speakSync(MenuMessages.Back.BACKING_EXPLORER_VOICE);
                                 }
                             }
                             else
