@@ -197,6 +197,11 @@ namespace GEOMETRICVOICE.Tests
             Until(() => MainForm.modalFormNewFile.Visible);
             Key(MainForm.modalFormNewFile, "TextBoxFileName_KeyDown", Keys.Escape);
             Settle();
+            // Leaving the asked-again prompt must not turn the next new file into a rename.
+            NewFile("T5depois");
+            Settle();
+            Assert.True(File.Exists(T("T5depois.txt")));
+            Assert.True(Directory.Exists(work));
         }
 
         // ---- 4. open a file ----

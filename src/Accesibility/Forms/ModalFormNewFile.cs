@@ -581,10 +581,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void TextBoxFileName_KeyDown(object sender, KeyEventArgs e)
         {
             // Key code 27 is Escape, which closes the prompt and announces the screen being
-            // returned to.
+            // returned to. A rename mode left by a refused name ends here too, or the next new
+            // file would be taken for a folder rename.
             if (e.KeyValue == 27
                 )
             {
+                Variables.RenameFoldFlag = Variables.RenameFileFlag = false;
                 Close();
                 CloseSettingsMenu();
             }
