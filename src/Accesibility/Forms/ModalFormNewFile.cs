@@ -41,7 +41,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void textBoxFileName_KeyUp(object sender, KeyEventArgs e)
         {
 
-            if (e.KeyCode.ToString().ToUpper() == "RETURN")
+            if (e.KeyCode == Keys.Return)
             {
 
                 // Removing spaces makes a name of only spaces, such as "   ", become empty, so the
@@ -209,7 +209,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                     ExplorerOptions.CopyAll(Variables.diSource, Variables.diTarget);
                                     Close();
                                     VoiceProcedure.speakSync(@"Arquivos e subdirectórios da pasta   " + Variables.CopySelectIndex + @"    Colados na pasta: " + Variables.PasteSelectIndex + @", com o nome: " + Variables.Rename);
-                                    CloseSettingsMenu();
+                                    // The explorer is still open below, as after a file pasted
+                                    // with another name.
+                                    ParamConfiguration.selectModalForm = 0;
+                                    VoiceProcedure.speakSync(MenuMessages.Back.BACKING_EXPLORER_VOICE);
                                 }
                             }
                             else
@@ -578,10 +581,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void TextBoxFileName_KeyDown(object sender, KeyEventArgs e)
         {
             // Key code 27 is Escape, which closes the prompt and announces the screen being
-            // returned to.
+            // returned to. A rename mode left by a refused name ends here too, or the next new
+            // file would be taken for a folder rename.
             if (e.KeyValue == 27
                 )
             {
+                Variables.RenameFoldFlag = Variables.RenameFileFlag = false;
                 Close();
                 CloseSettingsMenu();
             }
