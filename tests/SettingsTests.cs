@@ -238,7 +238,19 @@ namespace GEOMETRICVOICE.Tests
         public void StartReadsTheChoicesBackFromConfig(string config, string voice, string folder)
         {
             File.WriteAllText(ConfigFile, config);
-            app.Run(() => new IndexFirst().Dispose());
+            // As at the program's start: no file open yet; the editor's file is put back after.
+            string ext = ParamConfiguration.filenameEXT, file = ParamConfiguration.deployedFilename, root = ParamConfiguration.deployedRoot;
+            string name = Variables.Filename, label = app.Run(() => MainForm.textEditorForm.labelFileName.Text);
+            ParamConfiguration.filenameEXT = ".txt";
+            try { app.Run(() => new IndexFirst().Dispose()); }
+            finally
+            {
+                ParamConfiguration.filenameEXT = ext;
+                ParamConfiguration.deployedFilename = file;
+                ParamConfiguration.deployedRoot = root;
+                Variables.Filename = name;
+                app.Run(() => MainForm.textEditorForm.labelFileName.Text = label);
+            }
 
             Assert.Equal(voice, ParamConfiguration.Language);
             Assert.Equal(folder ?? ParamConfiguration.TrabalhoRoot, ParamConfiguration.FolderRoot);

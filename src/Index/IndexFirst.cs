@@ -314,15 +314,6 @@ namespace GEOMETRICVOICE_1._0.Index
             }
         }
         private ToolStripMenuItem defaultConfigValuesToolStripMenuItem;
-        /// <summary>
-        /// Under Mono the shortcut keys of a hidden MDI child's menu still fire, before the main
-        /// form's (F1 in the editor would reach helpToolStripMenuItem), so the start screen's
-        /// shortcuts are enabled only while it is shown.
-        /// </summary>
-        private void IndexFirst_VisibleChanged(object sender, EventArgs e)
-        {
-            foreach (ToolStripItem item in accessibilityToolStripMenuItem.DropDownItems) { item.Enabled = Visible; }
-        }
         private void defaultConfigValuesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Functions.SelectModalForm(Functions.DefaultConfigValues);
@@ -680,7 +671,6 @@ namespace GEOMETRICVOICE_1._0.Index
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.IndexFirst_KeyDown);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IndexFirst_KeyPress);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.IndexFirst_KeyUp);
-            this.VisibleChanged += new System.EventHandler(this.IndexFirst_VisibleChanged);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
             this.ResumeLayout(false);
