@@ -36,9 +36,6 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
     public class ClearEditorMenu : Form { public void preShown() { } }
     public class DefaultConfigValues : Form { public void preShown() { } }
     public class BackInitialWindow : Form { public void preShown() { } }
-    public class PrintMenu : Form { public void preShown() { } }
-    public class PrintFigGeoMenu : Form { public void preShown() { } }
     public class EnaDisVoice : Form { public ListBox listBoxItems = new ListBox(); public void preShown() { } }
-    public class PrintInkMenu : Form { public void preShown() { } }
     public class FileSelectionMenu : Form { public void preShown() { } }
 }

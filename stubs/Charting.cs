@@ -269,7 +269,21 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     document = new PrintDocument();
                     document.PrintPage += delegate (object sender, PrintPageEventArgs e)
                     {
-                        chart.Draw(e.Graphics, e.MarginBounds);
+                        // Drawn into a picture first, at three times a hundredth of an inch,
+                        // which is then laid into the margins: Mono's printer Graphics places
+                        // text at 100/72 times the position it gives lines, so a chart drawn on
+                        // it directly has its labels and titles away from the axes.
+                        Rectangle m = e.MarginBounds;
+                        using (Bitmap picture = new Bitmap(m.Width * 3, m.Height * 3))
+                        {
+                            picture.SetResolution(100, 100);
+                            using (Graphics g = Graphics.FromImage(picture))
+                            {
+                                g.ScaleTransform(3, 3);
+                                chart.Draw(g, new Rectangle(0, 0, m.Width, m.Height));
+                            }
+                            e.Graphics.DrawImage(picture, m);
+                        }
                         e.HasMorePages = false;
                     };
                 }
@@ -293,10 +307,29 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public void PrintPreview()
         {
-            using (PrintPreviewDialog dialog = new PrintPreviewDialog())
+            // Mono's preview makes every page upright, whatever Landscape says, and so cuts off
+            // the right of a landscape page: for the preview, the paper is given turned instead.
+            PageSettings page = PrintDocument.DefaultPageSettings;
+            PaperSize paper = page.PaperSize;
+            bool landscape = page.Landscape;
+            if (landscape)
             {
-                dialog.Document = PrintDocument;
-                dialog.ShowDialog();
+                page.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
+                page.Landscape = false;
+            }
+            try
+            {
+                using (PrintPreviewDialog dialog = new PrintPreviewDialog())
+                {
+                    dialog.Document = PrintDocument;
+                    dialog.WindowState = FormWindowState.Maximized;
+                    dialog.ShowDialog();
+                }
+            }
+            finally
+            {
+                page.PaperSize = paper;
+                page.Landscape = landscape;
             }
         }
     }

@@ -180,8 +180,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
 
         #region Braille Word Wrap
         /// <summary>
-        /// Splits text on Environment.NewLine and wraps each line to at most width characters at
-        /// whitespace. A word longer than width is cut at width.
+        /// Splits text on "\r\n" (Environment.NewLine on Windows, not on Linux) and wraps each
+        /// line to at most width characters at whitespace. A word longer than width is cut at width.
         /// </summary>
         public static string WordWrap(string text, int width) {
             int pos, next;
@@ -196,12 +196,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
             // Parse each line of text
             for (pos = 0; pos < text.Length; pos = next) {
                 // Find end of line
-                int eol = text.IndexOf(Environment.NewLine, pos);
+                int eol = text.IndexOf("\r\n", pos);
 
                 if (eol == -1) {
                     next = eol = text.Length;
                 } else {
-                    next = eol + Environment.NewLine.Length;
+                    next = eol + "\r\n".Length;
                 }
 
                 // Copy this line of text, breaking into smaller lines as needed
@@ -214,7 +214,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                         }
 
                         sb.Append(text, pos, len);
-                        sb.Append(Environment.NewLine);
+                        sb.Append("\r\n");
 
                         // Trim whitespace following break
                         pos += len;
@@ -226,10 +226,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                         }
                     }
                     while (eol > pos);
-                } else sb.Append(Environment.NewLine); // Empty line
+                } else sb.Append("\r\n"); // Empty line
                 // After every source line, including empty ones, this adds a newline and the "E"
                 // marker. The Braille post-processing in getDataForm relies on this marker.
-                sb.Append(Environment.NewLine + "E");
+                sb.Append("\r\n" + "E");
             }
             return sb.ToString();
         }
@@ -290,7 +290,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
 
         private void Box0_KeyUp(object sender, KeyEventArgs e) {
             // KeyValue 112 is F1, which speaks the input instructions.
-            if (e.KeyCode.ToString() == "Return") { getDataForm(); }
+            if (e.KeyCode == Keys.Return) { getDataForm(); }
             else if (e.KeyValue == 112)
             {
                 VoiceProcedure.speakAsinc(" Por favor, insira um valor inteiro para número de cópias maior ou igual a um seguido da tecla Enter. ");
