@@ -1,0 +1,207 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GEOMETRICVOICE_1._0;
+using GEOMETRICVOICE_1._0.Accesibility.Forms;
+using GEOMETRICVOICE_1._0.Config;
+using Xunit;
+
+namespace GEOMETRICVOICE.Tests
+{
+    /// <summary>
+    /// Ctrl+P in the editor: PrintMenu, then PrintFigGeoMenu for the figure or NumberCopies for
+    /// the text, printed on the default CUPS PDF queue, whose pages land in ~/PDF.
+    /// </summary>
+    [Collection("App")]
+    public class PrintTests
+    {
+        readonly App app;
+        public PrintTests(App app) { this.app = app; }
+
+        static readonly string PdfFolder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+
+        static void Handler(object target, string name, object e)
+        {
+            target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                .Invoke(target, new object[] { null, e });
+        }
+
+        void WaitFor(Func<bool> shown)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!app.Run(shown)) { Assert.True(DateTime.Now < end, "dialog not shown"); Thread.Sleep(50); }
+        }
+
+        // Chooses item index of an open menu with Enter, as its KeyUp handler takes it.
+        void Choose(Form menu, ListBox list, int index)
+        {
+            WaitFor(() => menu.Visible);
+            app.Run(() => list.SelectedIndex = index);
+            // Begun, not waited for: the preview opens its dialog (ShowDialog).
+            MainForm.indexFirst.BeginInvoke((Action)(() => Handler(menu, "listBoxItems_KeyUp", new KeyEventArgs(Keys.Return))));
+        }
+
+        // Types the count in NumberCopies' box and presses Enter there.
+        void Copies(string count)
+        {
+            WaitFor(() => MainForm.numberCopies.Visible);
+            app.Run(() => MainForm.numberCopies.Box0.Text = count);
+            // Begun, not waited for: a wrong count opens the warning dialog (ShowDialog).
+            MainForm.indexFirst.BeginInvoke((Action)(() => Handler(MainForm.numberCopies, "Box0_KeyUp", new KeyEventArgs(Keys.Return))));
+        }
+
+        // Puts text in the editor, and with figure compiles it as F5 does; then presses Ctrl+P
+        // (the handler of the menu item with that shortcut) and runs steps while the menus are
+        // open. The screen code and the editor's text are put back afterwards.
+        void Print(string text, bool figure, Action steps)
+        {
+            int screen = ParamConfiguration.selectForm;
+            string before = app.Run(() => MainForm.textEditorForm.TextEditor.Text);
+            app.Run(() => { ParamConfiguration.selectForm = 5; MainForm.textEditorForm.TextEditor.Text = text; });
+            MainForm main = app.Run(() => Application.OpenForms.OfType<MainForm>().First());
+            try
+            {
+                if (figure) app.Run(() => Handler(main, "compilationGraphToolStripMenuItem_Click", EventArgs.Empty));
+                app.Hush();
+                var done = new ManualResetEvent(false);
+                MainForm.indexFirst.BeginInvoke((Action)(() =>
+                {
+                    try { Handler(main, "previewToolStripMenuItem_Click", EventArgs.Empty); }
+                    finally { done.Set(); }
+                }));
+                steps();
+                Assert.True(done.WaitOne(30000), "menus still open");
+            }
+            finally
+            {
+                app.Run(() => MainForm.textEditorForm.TextEditor.Text = before);
+                ParamConfiguration.selectForm = screen;
+            }
+        }
+
+        static string[] Pdfs() { return Directory.Exists(PdfFolder) ? Directory.GetFiles(PdfFolder, "*.pdf") : new string[0]; }
+
+        // CUPS prints in the background: waits (at most a minute) for a new PDF in ~/PDF that
+        // pdfinfo can read, and returns its number of pages, its text and its path.
+        static Tuple<int, string, string> NewPdf(string[] old)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (DateTime.Now < end)
+            {
+                foreach (string pdf in Pdfs().Except(old))
+                {
+                    string info = Tool("pdfinfo", "\"" + pdf + "\"");
+                    string pages = info.Split('\n').FirstOrDefault(l => l.StartsWith("Pages:"));
+                    if (pages != null) return Tuple.Create(int.Parse(pages.Substring(6).Trim()), Tool("pdftotext", "\"" + pdf + "\" -"), pdf);
+                }
+                Thread.Sleep(500);
+            }
+            throw new TimeoutException("no PDF printed in " + PdfFolder);
+        }
+
+        static string Tool(string name, string args)
+        {
+            var start = new ProcessStartInfo(name, args) { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+            using (Process p = Process.Start(start))
+            {
+                string output = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return output;
+            }
+        }
+
+        [Fact]
+        public void FigurePrintsItsCopiesOfTheChartWithTitleAndAxes()
+        {
+            string[] old = Pdfs();
+            Print("circ(1,1,5,0,0);", true, () =>
+            {
+                Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, 1);
+                Choose(MainForm.printFigGeoMenu, MainForm.printFigGeoMenu.listBoxItems, 1);
+                Copies("2");
+            });
+            Assert.True(app.Spoken.Contains(MenuMessages.Printing.PRINT_GEOFIG_VOICE), app.Spoken);
+            Tuple<int, string, string> pdf = NewPdf(old);
+            Assert.Equal(2, pdf.Item1);
+            // The chart is laid on the page as one picture (the stand-in's PrintDocument): its
+            // first page, turned into a grey picture, has ink on it.
+            string png = Path.Combine(Path.GetTempPath(), "print-figure");
+            Tool("pdftoppm", "-singlefile -r 20 -gray -png \"" + pdf.Item3 + "\" " + png);
+            using (var page = new System.Drawing.Bitmap(png + ".png"))
+            {
+                int ink = 0;
+                for (int x = 0; x < page.Width; x++)
+                    for (int y = 0; y < page.Height; y++)
+                        if (page.GetPixel(x, y).GetBrightness() < 0.5) ink++;
+                Assert.True(ink > 100, ink + " dark points");
+            }
+            // The screen's styling is back.
+            Assert.Equal("title", app.Run(() => MainForm.textEditorForm.chart1.Titles.Single().Text));
+        }
+
+        [Fact]
+        public void TextPrintsItsCopiesInBrailleCodeAndTheEditorGetsItsTextBack()
+        {
+            string[] old = Pdfs();
+            Print("Ola mundo 123\nfim", false, () =>
+            {
+                Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, 2);
+                Copies("3");
+                WaitFor(() => !MainForm.numberCopies.Visible);
+                Assert.Equal("Ola mundo 123\nfim", app.Run(() => MainForm.textEditorForm.TextEditor.Text));
+            });
+            Assert.Contains(MenuMessages.Printing.PRINT_TEXT_VOICE, app.Spoken);
+            Tuple<int, string, string> pdf = NewPdf(old);
+            Assert.Equal(3, pdf.Item1);
+            Assert.Contains("ola mundo #abc", pdf.Item2);
+            Assert.Contains("fim", pdf.Item2);
+        }
+
+        [Theory]
+        [InlineData("0")]
+        [InlineData("ab")]
+        public void WrongCountIsRefusedAndAskedAgain(string count)
+        {
+            string[] old = Pdfs();
+            Print("Ola", false, () =>
+            {
+                Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, 2);
+                app.Hush();
+                Copies(count);
+                WaitFor(() => MainForm.modalFormDialogSingleBlack.Visible);
+                Assert.Equal(DialogMessages.N_Copies_Dg.N_COPIES_VOICE, MainForm.modalFormDialogSingleBlack.voiceMessage);
+                app.Run(() => MainForm.modalFormDialogSingleBlack.Close());
+                // Asked again, with the box emptied.
+                WaitFor(() => MainForm.numberCopies.Box0.Text == "");
+                Assert.Contains(MenuMessages.Printing.HOW_COPIES_VOICE.Trim(), app.Spoken);
+                Assert.True(app.Run(() => MainForm.numberCopies.Visible));
+                // Escape leaves for the editor.
+                app.Run(() => Handler(MainForm.numberCopies, "Box0_KeyDown", new KeyEventArgs(Keys.Escape)));
+            });
+            Thread.Sleep(2000);
+            Assert.Empty(Pdfs().Except(old));
+        }
+
+        [Fact]
+        public void PreviewShowsThePageAndComesBackToTheFigureMenu()
+        {
+            Print("circ(1,1,5,0,0);", true, () =>
+            {
+                Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, 1);
+                Choose(MainForm.printFigGeoMenu, MainForm.printFigGeoMenu.listBoxItems, 3);
+                WaitFor(() => Application.OpenForms.OfType<PrintPreviewDialog>().Any(f => f.Visible));
+                app.Run(() => Application.OpenForms.OfType<PrintPreviewDialog>().First().Close());
+                WaitFor(() => !Application.OpenForms.OfType<PrintPreviewDialog>().Any());
+                Assert.Contains(MenuMessages.Print.P_PREVIEW_CLOSED_VOICE, app.Spoken);
+                Assert.Contains(MenuMessages.Back.PRINT_GEO_FIG, app.Spoken);
+                Assert.True(app.Run(() => MainForm.printFigGeoMenu.Visible));
+                // Escape leaves for the editor.
+                app.Run(() => Handler(MainForm.printFigGeoMenu, "listBoxItems_KeyDown", new KeyEventArgs(Keys.Escape)));
+            });
+        }
+    }
+}
