@@ -267,28 +267,30 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 if (document == null)
                 {
                     document = new PrintDocument();
-                    document.PrintPage += delegate (object sender, PrintPageEventArgs e)
-                    {
-                        // Drawn into a picture first, at three times a hundredth of an inch,
-                        // which is then laid into the margins: Mono's printer Graphics places
-                        // text at 100/72 times the position it gives lines, so a chart drawn on
-                        // it directly has its labels and titles away from the axes.
-                        Rectangle m = e.MarginBounds;
-                        using (Bitmap picture = new Bitmap(m.Width * 3, m.Height * 3))
-                        {
-                            picture.SetResolution(100, 100);
-                            using (Graphics g = Graphics.FromImage(picture))
-                            {
-                                g.ScaleTransform(3, 3);
-                                chart.Draw(g, new Rectangle(0, 0, m.Width, m.Height));
-                            }
-                            e.Graphics.DrawImage(picture, m);
-                        }
-                        e.HasMorePages = false;
-                    };
+                    document.PrintPage += PrintPage;
                 }
                 return document;
             }
+        }
+
+        private void PrintPage(object sender, PrintPageEventArgs e)
+        {
+            // Drawn into a picture first, at three times a hundredth of an inch, which is then
+            // laid into the margins: Mono's printer Graphics places text at 100/72 times the
+            // position it gives lines, so a chart drawn on it directly has its labels and titles
+            // away from the axes.
+            Rectangle m = e.MarginBounds;
+            using (Bitmap picture = new Bitmap(m.Width * 3, m.Height * 3))
+            {
+                picture.SetResolution(100, 100);
+                using (Graphics g = Graphics.FromImage(picture))
+                {
+                    g.ScaleTransform(3, 3);
+                    chart.Draw(g, new Rectangle(0, 0, m.Width, m.Height));
+                }
+                e.Graphics.DrawImage(picture, m);
+            }
+            e.HasMorePages = false;
         }
 
         /// <summary>Prints the chart; with showPrintDialog, only if the user confirms the print dialog.</summary>
@@ -302,13 +304,33 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     if (dialog.ShowDialog() != DialogResult.OK) return;
                 }
             }
-            PrintDocument.Print();
+            OnTurnedPaper(() => PrintDocument.Print());
         }
 
         public void PrintPreview()
         {
-            // Mono's preview makes every page upright, whatever Landscape says, and so cuts off
-            // the right of a landscape page: for the preview, the paper is given turned instead.
+            OnTurnedPaper(() =>
+            {
+                // A document of its own each time: Mono previews a document only once.
+                using (PrintDocument preview = new PrintDocument())
+                using (PrintPreviewDialog dialog = new PrintPreviewDialog())
+                {
+                    preview.DefaultPageSettings = PrintDocument.DefaultPageSettings;
+                    preview.PrintPage += PrintPage;
+                    dialog.Document = preview;
+                    dialog.WindowState = FormWindowState.Maximized;
+                    dialog.ShowDialog();
+                }
+            });
+        }
+
+        /// <summary>
+        /// A landscape page is given as its paper turned, upright: Mono's preview makes every page
+        /// upright whatever Landscape says (and so cut off its right), and CUPS turns every page
+        /// but the first of a job that asks for landscape on paper that Mono already turned.
+        /// </summary>
+        private void OnTurnedPaper(Action action)
+        {
             PageSettings page = PrintDocument.DefaultPageSettings;
             PaperSize paper = page.PaperSize;
             bool landscape = page.Landscape;
@@ -317,15 +339,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 page.PaperSize = new PaperSize(paper.PaperName, paper.Height, paper.Width);
                 page.Landscape = false;
             }
-            try
-            {
-                using (PrintPreviewDialog dialog = new PrintPreviewDialog())
-                {
-                    dialog.Document = PrintDocument;
-                    dialog.WindowState = FormWindowState.Maximized;
-                    dialog.ShowDialog();
-                }
-            }
+            try { action(); }
             finally
             {
                 page.PaperSize = paper;
