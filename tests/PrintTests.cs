@@ -127,18 +127,19 @@ namespace GEOMETRICVOICE.Tests
             Assert.True(app.Spoken.Contains(MenuMessages.Printing.PRINT_GEOFIG_VOICE), app.Spoken);
             Tuple<int, string, string> pdf = NewPdf(old);
             Assert.Equal(2, pdf.Item1);
-            // The chart is laid on the page as one picture (the stand-in's PrintDocument): its
-            // first page, turned into a grey picture, has ink on it.
+            // The chart is laid on the page as one picture (the stand-in's PrintDocument): each
+            // page, turned into a grey picture, has ink on it, and the copy is the first page again
+            // (not turned, nor cut).
             string png = Path.Combine(Path.GetTempPath(), "print-figure");
-            Tool("pdftoppm", "-singlefile -r 20 -gray -png \"" + pdf.Item3 + "\" " + png);
-            using (var page = new System.Drawing.Bitmap(png + ".png"))
-            {
-                int ink = 0;
-                for (int x = 0; x < page.Width; x++)
-                    for (int y = 0; y < page.Height; y++)
-                        if (page.GetPixel(x, y).GetBrightness() < 0.5) ink++;
-                Assert.True(ink > 100, ink + " dark points");
-            }
+            Tool("pdftoppm", "-r 20 -gray -png \"" + pdf.Item3 + "\" " + png);
+            int[] ink = new int[2];
+            for (int n = 0; n < 2; n++)
+                using (var page = new System.Drawing.Bitmap(png + "-" + (n + 1) + ".png"))
+                    for (int x = 0; x < page.Width; x++)
+                        for (int y = 0; y < page.Height; y++)
+                            if (page.GetPixel(x, y).GetBrightness() < 0.5) ink[n]++;
+            Assert.True(ink[0] > 100, ink[0] + " dark points");
+            Assert.Equal(ink[0], ink[1]);
             // The screen's styling is back.
             Assert.Equal("title", app.Run(() => MainForm.textEditorForm.chart1.Titles.Single().Text));
         }
@@ -195,7 +196,7 @@ namespace GEOMETRICVOICE.Tests
                 Choose(MainForm.printFigGeoMenu, MainForm.printFigGeoMenu.listBoxItems, 3);
                 WaitFor(() => Application.OpenForms.OfType<PrintPreviewDialog>().Any(f => f.Visible));
                 app.Run(() => Application.OpenForms.OfType<PrintPreviewDialog>().First().Close());
-                WaitFor(() => !Application.OpenForms.OfType<PrintPreviewDialog>().Any());
+                WaitFor(() => !Application.OpenForms.OfType<PrintPreviewDialog>().Any() && app.Spoken.Contains(MenuMessages.Back.PRINT_GEO_FIG));
                 Assert.Contains(MenuMessages.Print.P_PREVIEW_CLOSED_VOICE, app.Spoken);
                 Assert.Contains(MenuMessages.Back.PRINT_GEO_FIG, app.Spoken);
                 Assert.True(app.Run(() => MainForm.printFigGeoMenu.Visible));
