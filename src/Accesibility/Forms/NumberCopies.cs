@@ -135,7 +135,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                             // The copy count is set after the Braille font is applied and before
                             // printing starts.
                             MainForm.textEditorForm.printDocument1.PrinterSettings.Copies = Variables.NumberCopies;
-                            MainForm.textEditorForm.printDocument1.DefaultPageSettings.Landscape = true;// false is the default setting for printing
+                            // Landscape as the A4 paper turned: CUPS turns every page after the
+                            // first of a job that asks for landscape.
+                            MainForm.textEditorForm.printDocument1.DefaultPageSettings.PaperSize = new System.Drawing.Printing.PaperSize("PaperA4", 1169, 826);
                             MainForm.textEditorForm.printDocument1.DefaultPageSettings.Margins.Top = 50;
                             MainForm.textEditorForm.printDocument1.DefaultPageSettings.Margins.Bottom = 30;
                             MainForm.textEditorForm.printDocument1.DefaultPageSettings.Margins.Left = 30;
