@@ -158,6 +158,8 @@ namespace GEOMETRICVOICE.Tests
             Assert.Contains(MenuMessages.Printing.PRINT_TEXT_VOICE, app.Spoken);
             Tuple<int, string, string> pdf = NewPdf(old);
             Assert.Equal(3, pdf.Item1);
+            // Every copy lies as the first, none turned.
+            Assert.DoesNotContain("rot:   90", Tool("pdfinfo", "-f 1 -l 3 \"" + pdf.Item3 + "\""));
             Assert.Contains("ola mundo #abc", pdf.Item2);
             Assert.Contains("fim", pdf.Item2);
         }
