@@ -51,6 +51,20 @@ namespace GEOMETRICVOICE.Tests
         public T Run<T>(Func<T> f) { return (T)MainForm.indexFirst.Invoke(f); }
         public void Run(Action a) { MainForm.indexFirst.Invoke(a); }
 
+        /// <summary>The program's main window.</summary>
+        public static MainForm Main { get { return Application.OpenForms.OfType<MainForm>().First(); } }
+
+        /// <summary>Waits until the condition, checked on the UI thread, holds; fails after the given time.</summary>
+        public void WaitFor(Func<bool> condition, int seconds = 10)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!Run(condition))
+            {
+                Assert.True(DateTime.Now < end, "timed out; spoken:\n" + Spoken);
+                Thread.Sleep(20);
+            }
+        }
+
         public void Dispose()
         {
             Run(() => Application.Exit());

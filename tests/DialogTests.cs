@@ -20,7 +20,6 @@ namespace GEOMETRICVOICE.Tests
         readonly App app;
         public DialogTests(App app) { this.app = app; }
 
-        static MainForm Main() { return Application.OpenForms.OfType<MainForm>().First(); }
         static string Editor() { return MainForm.textEditorForm.TextEditor.Text; }
 
         // The editor's own menu handler (Ctrl+F, Ctrl+A, Ctrl+T); it opens modal dialogs, so it
@@ -31,7 +30,7 @@ namespace GEOMETRICVOICE.Tests
             app.Hush();
             MainForm.indexFirst.BeginInvoke((Action)(() => typeof(MainForm)
                 .GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Main(), new object[] { null, EventArgs.Empty })));
+                .Invoke(App.Main, new object[] { null, EventArgs.Empty })));
         }
 
         void Wait(Func<bool> f)

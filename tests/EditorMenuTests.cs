@@ -53,8 +53,6 @@ namespace GEOMETRICVOICE.Tests
             Variables.IsTextEditor = false;
         }
 
-        static MainForm Main => Application.OpenForms.OfType<MainForm>().First();
-
         /// <summary>Starts a handler that may open a modal dialog, without waiting for it.</summary>
         void Start(object target, string handler, params object[] args)
         {
@@ -69,20 +67,13 @@ namespace GEOMETRICVOICE.Tests
             Start(menu, "listBoxItems_KeyUp", list, new KeyEventArgs(Keys.Return));
         }
 
-        void WaitFor(Func<bool> condition)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!app.Run(condition) && DateTime.Now < end) Thread.Sleep(20);
-            Assert.True(app.Run(condition));
-        }
-
         static ListBox SaveList => MainForm.saveFileMenu.listBoxItems;
         static ListBox FileList => MainForm.fileSelectionMenu.listBoxItems;
 
         /// <summary>Answers the "saved" / "not saved" notice that follows the save question.</summary>
         void AnswerNotice()
         {
-            WaitFor(() => MainForm.modalFormDialogSingleBlack.Visible);
+            app.WaitFor(() => MainForm.modalFormDialogSingleBlack.Visible);
             app.Run(() => MainForm.modalFormDialogSingleBlack.Close());
         }
 
@@ -95,11 +86,11 @@ namespace GEOMETRICVOICE.Tests
             // Browsing in the explorer moves FolderRoot; the save must still go to the open file.
             ParamConfiguration.FolderRoot = elsewhere;
 
-            Start(Main, "saveFileToolStripMenuItem_Click", null, EventArgs.Empty);
-            WaitFor(() => MainForm.saveFileMenu.Visible);
+            Start(App.Main, "saveFileToolStripMenuItem_Click", null, EventArgs.Empty);
+            app.WaitFor(() => MainForm.saveFileMenu.Visible);
             Choose(MainForm.saveFileMenu, SaveList, answer);
             AnswerNotice();
-            WaitFor(() => !MainForm.saveFileMenu.Visible);
+            app.WaitFor(() => !MainForm.saveFileMenu.Visible);
 
             Assert.Equal(onDisk, File.ReadAllText(root + "menus.txt"));
             Assert.False(File.Exists(elsewhere + "menus.txt"));
@@ -116,27 +107,27 @@ namespace GEOMETRICVOICE.Tests
         public void FileMenuItemsAskTheSaveQuestionWithTheirSaveIndex(int item, int saveIndex)
         {
             Variables.SaveIndex = 0;
-            Start(Main, "toolStripMenuItem2_Click", null, EventArgs.Empty);
-            WaitFor(() => MainForm.fileSelectionMenu.Visible);
+            Start(App.Main, "toolStripMenuItem2_Click", null, EventArgs.Empty);
+            app.WaitFor(() => MainForm.fileSelectionMenu.Visible);
             Choose(MainForm.fileSelectionMenu, FileList, item);
-            WaitFor(() => MainForm.saveFileMenu.Visible);
+            app.WaitFor(() => MainForm.saveFileMenu.Visible);
 
             Assert.Equal(saveIndex, Variables.SaveIndex);
             Assert.False(app.Run(() => MainForm.fileSelectionMenu.Visible));
 
             // "Voltar ao Editor de Texto" of the save question leaves everything as it was.
             Choose(MainForm.saveFileMenu, SaveList, 3);
-            WaitFor(() => !MainForm.saveFileMenu.Visible);
+            app.WaitFor(() => !MainForm.saveFileMenu.Visible);
             Assert.Equal("old", File.ReadAllText(root + "menus.txt"));
         }
 
         [Fact]
         public void FileMenuBackItemReturnsToTheEditorWithoutTheSaveQuestion()
         {
-            Start(Main, "toolStripMenuItem2_Click", null, EventArgs.Empty);
-            WaitFor(() => MainForm.fileSelectionMenu.Visible);
+            Start(App.Main, "toolStripMenuItem2_Click", null, EventArgs.Empty);
+            app.WaitFor(() => MainForm.fileSelectionMenu.Visible);
             Choose(MainForm.fileSelectionMenu, FileList, 6);
-            WaitFor(() => !MainForm.fileSelectionMenu.Visible);
+            app.WaitFor(() => !MainForm.fileSelectionMenu.Visible);
 
             Assert.False(app.Run(() => MainForm.saveFileMenu.Visible));
             Assert.Equal(0, ParamConfiguration.selectModalForm);
@@ -158,10 +149,10 @@ namespace GEOMETRICVOICE.Tests
                 .SelectMany(s => s.Points).Select(p => Math.Abs(p.XValue)).DefaultIfEmpty(0).Max();
             Assert.True(app.Run(reach) > 1);
 
-            Start(Main, "clearEditorToolStripMenuItem_Click", null, EventArgs.Empty);
-            WaitFor(() => MainForm.clearEditorMenu.Visible);
+            Start(App.Main, "clearEditorToolStripMenuItem_Click", null, EventArgs.Empty);
+            app.WaitFor(() => MainForm.clearEditorMenu.Visible);
             Choose(MainForm.clearEditorMenu, MainForm.clearEditorMenu.listBoxItems, answer);
-            WaitFor(() => !MainForm.clearEditorMenu.Visible);
+            app.WaitFor(() => !MainForm.clearEditorMenu.Visible);
 
             Assert.Equal(cleared ? "" : text, app.Run(() => MainForm.textEditorForm.TextEditor.Text));
             Assert.Equal(cleared, app.Run(reach) < 0.001);
@@ -175,13 +166,13 @@ namespace GEOMETRICVOICE.Tests
         public void BackShowsTheStartScreenOnlyOnYes(int answer, bool startScreen)
         {
             // The Home icon asks the save question first; "Não" leads to the back question.
-            Start(Main, "label4_Click", null, EventArgs.Empty);
-            WaitFor(() => MainForm.saveFileMenu.Visible);
+            Start(App.Main, "label4_Click", null, EventArgs.Empty);
+            app.WaitFor(() => MainForm.saveFileMenu.Visible);
             Choose(MainForm.saveFileMenu, SaveList, 2);
             AnswerNotice();
-            WaitFor(() => MainForm.backInitialWindow.Visible);
+            app.WaitFor(() => MainForm.backInitialWindow.Visible);
             Choose(MainForm.backInitialWindow, MainForm.backInitialWindow.listBoxItems, answer);
-            WaitFor(() => !MainForm.backInitialWindow.Visible);
+            app.WaitFor(() => !MainForm.backInitialWindow.Visible);
 
             Assert.Equal(startScreen, app.Run(() => MainForm.indexFirst.Visible));
             Assert.Equal(!startScreen, app.Run(() => MainForm.textEditorForm.Visible));

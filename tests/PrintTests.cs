@@ -30,16 +30,10 @@ namespace GEOMETRICVOICE.Tests
                 .Invoke(target, new object[] { null, e });
         }
 
-        void WaitFor(Func<bool> shown)
-        {
-            DateTime end = DateTime.Now.AddSeconds(20);
-            while (!app.Run(shown)) { Assert.True(DateTime.Now < end, "dialog not shown"); Thread.Sleep(50); }
-        }
-
         // Chooses item index of an open menu with Enter, as its KeyUp handler takes it.
         void Choose(Form menu, ListBox list, int index)
         {
-            WaitFor(() => menu.Visible);
+            app.WaitFor(() => menu.Visible, 20);
             app.Run(() => list.SelectedIndex = index);
             // Begun, not waited for: the preview opens its dialog (ShowDialog).
             MainForm.indexFirst.BeginInvoke((Action)(() => Handler(menu, "listBoxItems_KeyUp", new KeyEventArgs(Keys.Return))));
@@ -48,7 +42,7 @@ namespace GEOMETRICVOICE.Tests
         // Types the count in NumberCopies' box and presses Enter there.
         void Copies(string count)
         {
-            WaitFor(() => MainForm.numberCopies.Visible);
+            app.WaitFor(() => MainForm.numberCopies.Visible, 20);
             app.Run(() => MainForm.numberCopies.Box0.Text = count);
             // Begun, not waited for: a wrong count opens the warning dialog (ShowDialog).
             MainForm.indexFirst.BeginInvoke((Action)(() => Handler(MainForm.numberCopies, "Box0_KeyUp", new KeyEventArgs(Keys.Return))));
@@ -152,7 +146,7 @@ namespace GEOMETRICVOICE.Tests
             {
                 Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, 2);
                 Copies("3");
-                WaitFor(() => !MainForm.numberCopies.Visible);
+                app.WaitFor(() => !MainForm.numberCopies.Visible, 20);
                 Assert.Equal("Ola mundo 123\nfim", app.Run(() => MainForm.textEditorForm.TextEditor.Text));
             });
             Assert.Contains(MenuMessages.Printing.PRINT_TEXT_VOICE, app.Spoken);
@@ -175,11 +169,11 @@ namespace GEOMETRICVOICE.Tests
                 Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, 2);
                 app.Hush();
                 Copies(count);
-                WaitFor(() => MainForm.modalFormDialogSingleBlack.Visible);
+                app.WaitFor(() => MainForm.modalFormDialogSingleBlack.Visible, 20);
                 Assert.Equal(DialogMessages.N_Copies_Dg.N_COPIES_VOICE, MainForm.modalFormDialogSingleBlack.voiceMessage);
                 app.Run(() => MainForm.modalFormDialogSingleBlack.Close());
                 // Asked again, with the box emptied.
-                WaitFor(() => MainForm.numberCopies.Box0.Text == "");
+                app.WaitFor(() => MainForm.numberCopies.Box0.Text == "", 20);
                 Assert.Contains(MenuMessages.Printing.HOW_COPIES_VOICE.Trim(), app.Spoken);
                 Assert.True(app.Run(() => MainForm.numberCopies.Visible));
                 // Escape leaves for the editor.
@@ -196,9 +190,9 @@ namespace GEOMETRICVOICE.Tests
             {
                 Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, 1);
                 Choose(MainForm.printFigGeoMenu, MainForm.printFigGeoMenu.listBoxItems, 3);
-                WaitFor(() => Application.OpenForms.OfType<PrintPreviewDialog>().Any(f => f.Visible));
+                app.WaitFor(() => Application.OpenForms.OfType<PrintPreviewDialog>().Any(f => f.Visible), 20);
                 app.Run(() => Application.OpenForms.OfType<PrintPreviewDialog>().First().Close());
-                WaitFor(() => !Application.OpenForms.OfType<PrintPreviewDialog>().Any() && app.Spoken.Contains(MenuMessages.Back.PRINT_GEO_FIG));
+                app.WaitFor(() => !Application.OpenForms.OfType<PrintPreviewDialog>().Any() && app.Spoken.Contains(MenuMessages.Back.PRINT_GEO_FIG), 20);
                 Assert.Contains(MenuMessages.Print.P_PREVIEW_CLOSED_VOICE, app.Spoken);
                 Assert.Contains(MenuMessages.Back.PRINT_GEO_FIG, app.Spoken);
                 Assert.True(app.Run(() => MainForm.printFigGeoMenu.Visible));

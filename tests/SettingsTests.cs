@@ -85,24 +85,14 @@ namespace GEOMETRICVOICE.Tests
             Begin(form, handler, null, new KeyEventArgs(Keys.Return));
         }
 
-        void WaitFor(Func<bool> condition)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!app.Run(condition))
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Thread.Sleep(20);
-            }
-        }
-
         /// <summary>Ctrl+M on the start screen, then Enter on item <paramref name="item"/>.</summary>
         void SettingsItem(int item, Form next)
         {
             Begin(MainForm.indexFirst, "configurationsToolStripMenuItem_Click", null, EventArgs.Empty);
-            WaitFor(() => MainForm.settingsMenu.Visible);
+            app.WaitFor(() => MainForm.settingsMenu.Visible);
             app.Run(() => MainForm.settingsMenu.listBoxItems.SelectedIndex = item);
             PressEnter(MainForm.settingsMenu);
-            WaitFor(() => next.Visible);
+            app.WaitFor(() => next.Visible);
         }
 
         /// <summary>Selects <paramref name="item"/> in an open menu, presses Enter, waits for it to close.</summary>
@@ -110,14 +100,14 @@ namespace GEOMETRICVOICE.Tests
         {
             app.Run(() => { if (item is int) list.SelectedIndex = (int)item; else list.SelectedItem = item; });
             PressEnter(menu);
-            WaitFor(() => !menu.Visible);
+            app.WaitFor(() => !menu.Visible);
         }
 
         [Fact]
         public void ChosenVoiceIsSpokenWithAndWrittenToConfig()
         {
             Begin(MainForm.indexFirst, "lToolStripMenuItem_Click", null, EventArgs.Empty);
-            WaitFor(() => MainForm.voiceMenu.Visible);
+            app.WaitFor(() => MainForm.voiceMenu.Visible);
             app.Hush();
             Choose(MainForm.voiceMenu, MainForm.voiceMenu.listBoxItems, "Daniel");
 
@@ -186,7 +176,7 @@ namespace GEOMETRICVOICE.Tests
             else
             {
                 Begin(MainForm.indexFirst, "defaultConfigValuesToolStripMenuItem_Click", null, EventArgs.Empty);
-                WaitFor(() => MainForm.defaultConfigValues.Visible);
+                app.WaitFor(() => MainForm.defaultConfigValues.Visible);
             }
             app.Hush();
             Choose(MainForm.defaultConfigValues, MainForm.defaultConfigValues.listBoxItems, 1);
@@ -200,7 +190,7 @@ namespace GEOMETRICVOICE.Tests
         public void DefaultsNoChangesNothing()
         {
             Begin(MainForm.indexFirst, "defaultConfigValuesToolStripMenuItem_Click", null, EventArgs.Empty);
-            WaitFor(() => MainForm.defaultConfigValues.Visible);
+            app.WaitFor(() => MainForm.defaultConfigValues.Visible);
             app.Run(() => ParamConfiguration.Language = "Daniel");
             Choose(MainForm.defaultConfigValues, MainForm.defaultConfigValues.listBoxItems, 2);
 
@@ -217,10 +207,10 @@ namespace GEOMETRICVOICE.Tests
                 app.Hush();
                 app.Run(() => MainForm.enaDisVoice.listBoxItems.SelectedIndex = on ? 1 : 2);
                 PressEnter(MainForm.enaDisVoice);
-                WaitFor(() => MainForm.modalFormDialogSingleBlack.Visible);
+                app.WaitFor(() => MainForm.modalFormDialogSingleBlack.Visible);
                 Assert.Contains(on ? "] Voz Ativada" : "] Voz Desativada", app.Spoken);
                 PressEnter(MainForm.modalFormDialogSingleBlack, "ModalFormDialogSingle_KeyUp");
-                WaitFor(() => !MainForm.enaDisVoice.Visible && !MainForm.modalFormDialogSingleBlack.Visible);
+                app.WaitFor(() => !MainForm.enaDisVoice.Visible && !MainForm.modalFormDialogSingleBlack.Visible);
 
                 Assert.Equal(on, ParamConfiguration.soundVoice);
                 Assert.Equal(on, Variables.SoundFlag);

@@ -54,25 +54,16 @@ namespace GEOMETRICVOICE.Tests
         void Post(object target, string handler, EventArgs e)
         {
             // A dialog just closed keeps its handle for a moment, and the router skips a Created one.
-            Until(() => Dialogs().All(d => d.Visible || !d.Created));
+            app.WaitFor(() => Dialogs().All(d => d.Visible || !d.Created), 15);
             bool started = false;
             app.Run(() => { MainForm.indexFirst.BeginInvoke((Action)(() => { started = true; target.GetType().GetMethod(handler, Any).Invoke(target, new object[] { null, e }); })); });
-            Until(() => started);
+            app.WaitFor(() => started, 15);
         }
         void Key(object target, string handler, Keys key) { Post(target, handler, new KeyEventArgs(key)); }
-        void Until(Func<bool> condition)
-        {
-            DateTime end = DateTime.Now.AddSeconds(15);
-            while (!app.Run(condition))
-            {
-                Assert.True(DateTime.Now < end, "timed out; spoken:\n" + app.Spoken);
-                Thread.Sleep(20);
-            }
-        }
         static readonly string[] Screens = { "textEditorForm", "blackOne", "barBottomForm", "indexBegin", "indexFirst", "fadeForm" };
         /// <summary>Waits until no dialog is up; the router opens a dialog only when it is not Created.</summary>
-        void Heard(string words) { Until(() => app.Spoken.Contains(words)); }
-        void Settle() { Until(() => Dialogs().All(d => !d.Created)); }
+        void Heard(string words) { app.WaitFor(() => app.Spoken.Contains(words), 15); }
+        void Settle() { app.WaitFor(() => Dialogs().All(d => !d.Created), 15); }
         static Form[] Dialogs()
         {
             return typeof(MainForm).GetFields(BindingFlags.Static | BindingFlags.Public)
@@ -81,22 +72,21 @@ namespace GEOMETRICVOICE.Tests
         }
         void Choose(ListBox list, object item) { app.Run(() => list.SelectedIndex = item is int ? (int)item : list.Items.IndexOf(item)); }
         string T(string name) { return Path.Combine(work, name); }
-        static MainForm Main() { return Application.OpenForms.OfType<MainForm>().First(); }
 
         /// <summary>Space on an explorer item, then Enter on option n of ExplorerOptions.</summary>
         void Option(string item, int n)
         {
             Choose(Explorer.listBoxItems, item);
             Key(MainForm.explorer, "listBoxItems_KeyUp", Keys.Space);
-            Until(() => MainForm.explorerOptions.Visible);
+            app.WaitFor(() => MainForm.explorerOptions.Visible, 15);
             Choose(MainForm.explorerOptions.listBoxItems, n);
             Key(MainForm.explorerOptions, "listBoxItems_KeyUp", Keys.Return);
-            Until(() => !MainForm.explorerOptions.Created);
+            app.WaitFor(() => !MainForm.explorerOptions.Created, 15);
         }
         void OpenExplorer()
         {
             Post(MainForm.indexFirst, "explorerToolStripMenuItem_Click", EventArgs.Empty);
-            Until(() => MainForm.explorer.Visible);
+            app.WaitFor(() => MainForm.explorer.Visible, 15);
         }
         void CloseExplorer() { Key(MainForm.explorer, "listBoxItems_KeyDown", Keys.Escape); Settle(); }
 
@@ -110,12 +100,12 @@ namespace GEOMETRICVOICE.Tests
         public void MainMenuItemOpensWhatItNames(int item, string form, string escape)
         {
             Post(MainForm.indexFirst, "accessToolStripMenuItem_Click", EventArgs.Empty);
-            Until(() => MainForm.modalFormIndexFirst.Visible);
+            app.WaitFor(() => MainForm.modalFormIndexFirst.Visible, 15);
             Heard("Menu Principal");
             Choose(MainForm.modalFormIndexFirst.listBoxItems, item);
             Key(MainForm.modalFormIndexFirst, "listBoxItems_KeyUp", Keys.Return);
             var next = (Form)typeof(MainForm).GetField(form).GetValue(null);
-            Until(() => next.Visible);
+            app.WaitFor(() => next.Visible, 15);
             Assert.Equal(item == 2, Variables.CreateFoldFlag);
             Key(next, escape, Keys.Escape);
             Settle();
@@ -126,7 +116,7 @@ namespace GEOMETRICVOICE.Tests
         void NewFile(string name)
         {
             Post(MainForm.indexFirst, "newDocumentToolStripMenuItem_Click", EventArgs.Empty);
-            Until(() => MainForm.modalFormNewFile.Visible);
+            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
             app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = name);
             Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
         }
@@ -157,10 +147,10 @@ namespace GEOMETRICVOICE.Tests
         public void NewFileWithAnEmptyNameGivesItsDialogAndAsksAgain()
         {
             NewFile("   ");
-            Until(() => MainForm.modalFormDialogSingleBlack.Visible);
+            app.WaitFor(() => MainForm.modalFormDialogSingleBlack.Visible, 15);
             Heard("Nome do Arquivo nulo");
             Key(MainForm.modalFormDialogSingleBlack, "ModalFormDialogSingle_KeyUp", Keys.Return);
-            Until(() => !MainForm.modalFormDialogSingleBlack.Visible && MainForm.modalFormNewFile.Visible);
+            app.WaitFor(() => !MainForm.modalFormDialogSingleBlack.Visible && MainForm.modalFormNewFile.Visible, 15);
             Key(MainForm.modalFormNewFile, "TextBoxFileName_KeyDown", Keys.Escape);
             Settle();
         }
@@ -186,15 +176,15 @@ namespace GEOMETRICVOICE.Tests
             for (int i = 0; i < 2; i++)
             {
                 Post(MainForm.indexFirst, "accessToolStripMenuItem_Click", EventArgs.Empty);
-                Until(() => MainForm.modalFormIndexFirst.Visible);
+                app.WaitFor(() => MainForm.modalFormIndexFirst.Visible, 15);
                 Choose(MainForm.modalFormIndexFirst.listBoxItems, 2);
                 Key(MainForm.modalFormIndexFirst, "listBoxItems_KeyUp", Keys.Return);
-                Until(() => MainForm.modalFormNewFile.Visible);
+                app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
                 app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = "T5pasta");
                 Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
-                Until(() => Directory.Exists(T("T5pasta")) && app.Spoken.Contains(i == 0 ? "foi criada com sucesso" : "Já existe uma pasta"));
+                app.WaitFor(() => Directory.Exists(T("T5pasta")) && app.Spoken.Contains(i == 0 ? "foi criada com sucesso" : "Já existe uma pasta"), 15);
             }
-            Until(() => MainForm.modalFormNewFile.Visible);
+            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
             Key(MainForm.modalFormNewFile, "TextBoxFileName_KeyDown", Keys.Escape);
             Settle();
             // Leaving the asked-again prompt must not turn the next new file into a rename.
@@ -213,23 +203,23 @@ namespace GEOMETRICVOICE.Tests
             File.WriteAllText(T("T5outro.doc"), "");
             var open = MainForm.modalFormOpenFile;
             Post(MainForm.indexFirst, "loadDocumentToolStripMenuItem_Click", EventArgs.Empty);
-            Until(() => open.Visible);
+            app.WaitFor(() => open.Visible, 15);
             var items = app.Run(() => open.listBoxItems.Items.Cast<object>().Select(o => o.ToString()).ToList());
             Assert.Contains("T5dir", items);
             Assert.DoesNotContain("T5outro.doc", items);
             Choose(open.listBoxItems, 0);
             Key(open, "listBoxItems_KeyUp", Keys.Return);
-            Until(() => app.Spoken.Contains("Não é Possivél Acessar a um directório Superior"));
+            app.WaitFor(() => app.Spoken.Contains("Não é Possivél Acessar a um directório Superior"), 15);
             Assert.Equal(ParamConfiguration.TrabalhoRoot, ParamConfiguration.FolderRoot);
             Choose(open.listBoxItems, "T5dir");
             Key(open, "listBoxItems_KeyUp", Keys.Return);
-            Until(() => ParamConfiguration.FolderRoot == work + "T5dir\\");
+            app.WaitFor(() => ParamConfiguration.FolderRoot == work + "T5dir\\", 15);
             Choose(open.listBoxItems, 0);
             Key(open, "listBoxItems_KeyUp", Keys.Return);
-            Until(() => ParamConfiguration.FolderRoot == work);
+            app.WaitFor(() => ParamConfiguration.FolderRoot == work, 15);
             Choose(open.listBoxItems, "T5dir");
             Key(open, "listBoxItems_KeyUp", Keys.Return);
-            Until(() => open.listBoxItems.Items.Contains("T5lido.txt"));
+            app.WaitFor(() => open.listBoxItems.Items.Contains("T5lido.txt"), 15);
             app.Hush();
             Choose(open.listBoxItems, "T5lido.txt");
             Key(open, "listBoxItems_KeyUp", Keys.Return);
@@ -248,11 +238,11 @@ namespace GEOMETRICVOICE.Tests
             OpenExplorer();
             app.Hush();
             Post(MainForm.explorer, "cURRENTDIRECTORYToolStripMenuItem_Click", EventArgs.Empty);
-            Until(() => app.Spoken.Contains("A locação atual é:"));
+            app.WaitFor(() => app.Spoken.Contains("A locação atual é:"), 15);
             Heard("Trabalho  BackSlash");
             Choose(Explorer.listBoxItems, "T5dir");
             Key(MainForm.explorer, "listBoxItems_KeyUp", Keys.Return);
-            Until(() => Explorer.listBoxItems.Items.Contains("T5lido.txt"));
+            app.WaitFor(() => Explorer.listBoxItems.Items.Contains("T5lido.txt"), 15);
             Choose(Explorer.listBoxItems, "T5lido.txt");
             Key(MainForm.explorer, "listBoxItems_KeyUp", Keys.Return);
             Settle();
@@ -281,23 +271,23 @@ namespace GEOMETRICVOICE.Tests
             File.WriteAllText(T("T5src.txt"), "v2");
             Option("T5src.txt", 1);
             Option("T5dst", 2);
-            Until(() => MainForm.overWriteFolderConfir.Visible);
+            app.WaitFor(() => MainForm.overWriteFolderConfir.Visible, 15);
             Choose(MainForm.overWriteFolderConfir.listBoxItems, 2);
             Key(MainForm.overWriteFolderConfir, "listBoxItems_KeyUp", Keys.Return);
-            Until(() => !MainForm.overWriteFolderConfir.Created);
+            app.WaitFor(() => !MainForm.overWriteFolderConfir.Created, 15);
             Assert.Equal("v2", File.ReadAllText(T("T5dst/T5src.txt")));
             Assert.Equal("v1", File.ReadAllText(T("Arquivos_Recebidos/T5src.txt")));
             // The folder again: another name, typed in ModalFormNewFile's rename mode.
             Option("T5srcdir", 1);
             Option("T5dst", 2);
-            Until(() => MainForm.overWriteFolderConfir.Visible);
+            app.WaitFor(() => MainForm.overWriteFolderConfir.Visible, 15);
             Choose(MainForm.overWriteFolderConfir.listBoxItems, 1);
             Key(MainForm.overWriteFolderConfir, "listBoxItems_KeyUp", Keys.Return);
-            Until(() => MainForm.modalFormNewFile.Visible);
+            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
             app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = "T5outra");
             app.Hush();
             Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
-            Until(() => !MainForm.modalFormNewFile.Created);
+            app.WaitFor(() => !MainForm.modalFormNewFile.Created, 15);
             Assert.True(File.Exists(T("T5dst/T5outra/sub/a.txt")));
             Heard("Voltando ao Explorador");
             Assert.True(app.Run(() => MainForm.explorer.Visible));
@@ -312,10 +302,10 @@ namespace GEOMETRICVOICE.Tests
             if (item.EndsWith(".txt")) File.WriteAllText(T(item), ""); else Directory.CreateDirectory(T(item));
             OpenExplorer();
             Option(item, 3);
-            Until(() => MainForm.modalFormNewFile.Visible);
+            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
             app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = typed);
             Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
-            Until(() => !MainForm.modalFormNewFile.Created && Explorer.listBoxItems.Items.Contains(result));
+            app.WaitFor(() => !MainForm.modalFormNewFile.Created && Explorer.listBoxItems.Items.Contains(result), 15);
             Assert.False(File.Exists(T(item)) || Directory.Exists(T(item)));
             Assert.True(File.Exists(T(result)) || Directory.Exists(T(result)));
             CloseExplorer();
@@ -329,10 +319,10 @@ namespace GEOMETRICVOICE.Tests
             if (item.EndsWith(".txt")) File.WriteAllText(T(item), ""); else Directory.CreateDirectory(T(item + "/sub"));
             OpenExplorer();
             Option(item, 4);
-            Until(() => MainForm.deleteFolderConfirm.Visible);
+            app.WaitFor(() => MainForm.deleteFolderConfirm.Visible, 15);
             Choose(MainForm.deleteFolderConfirm.listBoxItems, 1);
             Key(MainForm.deleteFolderConfirm, "listBoxItems_KeyUp", Keys.Return);
-            Until(() => !MainForm.deleteFolderConfirm.Created);
+            app.WaitFor(() => !MainForm.deleteFolderConfirm.Created, 15);
             Assert.False(File.Exists(T(item)) || Directory.Exists(T(item)));
             Assert.DoesNotContain(item, app.Run(() => Explorer.listBoxItems.Items.Cast<object>().Select(o => o.ToString()).ToList()));
             CloseExplorer();
@@ -350,10 +340,10 @@ namespace GEOMETRICVOICE.Tests
             {
                 Choose(Explorer.listBoxItems, 0);
                 Key(MainForm.explorer, "listBoxItems_KeyUp", Keys.Return);
-                Until(() => Explorer.listBoxItems.Items.Contains(item));
+                app.WaitFor(() => Explorer.listBoxItems.Items.Contains(item), 15);
                 Choose(Explorer.listBoxItems, item);
                 Key(MainForm.explorer, "listBoxItems_KeyUp", Keys.Return);
-                Until(() => app.Spoken.Contains("O acesso não é permitido neste diretório"));
+                app.WaitFor(() => app.Spoken.Contains("O acesso não é permitido neste diretório"), 15);
             }
             Option(item, option);
             Heard(refusal);
@@ -367,14 +357,14 @@ namespace GEOMETRICVOICE.Tests
         public void HelpOnTheStartScreenAndInTheEditorSpeaksAndReturns()
         {
             Post(MainForm.indexFirst, "helpToolStripMenuItem_Click", EventArgs.Empty);
-            Until(() => MainForm.helpInicMenu.Visible);
+            app.WaitFor(() => MainForm.helpInicMenu.Visible, 15);
             Heard("Ajuda Tela Inicial");
             Key(MainForm.helpInicMenu, "HelpInicMenu_KeyUp", Keys.Return);
             Settle();
             Heard("Voltando à Tela Inicial");
             app.Run(() => FormsControl.showTextEditor());
-            Post(app.Run(() => Main()), "hELPToolStripMenuItem1_Click", EventArgs.Empty);
-            Until(() => MainForm.HelpInterfPrinc.Visible);
+            Post(App.Main, "hELPToolStripMenuItem1_Click", EventArgs.Empty);
+            app.WaitFor(() => MainForm.HelpInterfPrinc.Visible, 15);
             Heard("Ajuda Interface Principal");
             Key(MainForm.HelpInterfPrinc, "HelpInicMenu_KeyUp", Keys.Return);
             Settle();
@@ -388,7 +378,7 @@ namespace GEOMETRICVOICE.Tests
             foreach (bool on in new[] { false, true })
             {
                 Post(MainForm.indexFirst, "voiceToolStripMenuItem_Click", EventArgs.Empty);
-                Until(() => MainForm.modalFormDialogSingleBlack.Visible);
+                app.WaitFor(() => MainForm.modalFormDialogSingleBlack.Visible, 15);
                 Heard(on ? "Voz Ativada" : "Voz Desativada");
                 Key(MainForm.modalFormDialogSingleBlack, "ModalFormDialogSingle_KeyUp", Keys.Return);
                 Settle();
@@ -407,7 +397,7 @@ namespace GEOMETRICVOICE.Tests
         {
             // The new-file tile leaves selectModalForm at the main menu's code once its dialog is gone.
             Post(MainForm.indexFirst, "NewDocument_Click", EventArgs.Empty);
-            Until(() => MainForm.modalFormNewFile.Visible);
+            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
             Key(MainForm.modalFormNewFile, "TextBoxFileName_KeyDown", Keys.Escape);
             Settle();
             app.Run(() =>
@@ -415,7 +405,7 @@ namespace GEOMETRICVOICE.Tests
                 MainForm.indexFirst.BeginInvoke((Action)(() =>
                     MainForm.indexFirst.GetType().GetMethod("ProcessCmdKey", Any).Invoke(MainForm.indexFirst, new object[] { new Message(), Keys.Escape })));
             });
-            Until(() => MainForm.closeGEOMETRICVOICE.Visible);
+            app.WaitFor(() => MainForm.closeGEOMETRICVOICE.Visible, 15);
             Heard("Tem certeza que quer Fechar o GEOMETRIC VOICE?");
             Choose(MainForm.closeGEOMETRICVOICE.listBoxItems, 2);
             Key(MainForm.closeGEOMETRICVOICE, "listBoxItems_KeyUp", Keys.Return);
