@@ -18,12 +18,14 @@ namespace GEOMETRICVOICE.Tests
     public sealed class App : IDisposable
     {
         static readonly StringBuilder spoken = new StringBuilder();
+        // The synchronized writer locks on itself, so reading and clearing lock on it too.
+        static readonly TextWriter output = TextWriter.Synchronized(new StringWriter(spoken));
         readonly Thread ui;
         public bool SplashSeen;
 
         public App()
         {
-            Console.SetOut(TextWriter.Synchronized(new StringWriter(spoken)));
+            Console.SetOut(output);
             // Under the test host Application.ExecutablePath names the host, so the roots are
             // pointed at the program's own folder, where the build put its files.
             string root = Path.GetDirectoryName(typeof(MainForm).Assembly.Location);
@@ -42,10 +44,10 @@ namespace GEOMETRICVOICE.Tests
             }
         }
 
-        public string Spoken { get { lock (spoken) return spoken.ToString(); } }
+        public string Spoken { get { lock (output) return spoken.ToString(); } }
 
         /// <summary>Forgets what was spoken so far.</summary>
-        public void Hush() { lock (spoken) spoken.Clear(); }
+        public void Hush() { lock (output) spoken.Clear(); }
 
         /// <summary>Runs on the UI thread and waits for the result.</summary>
         public T Run<T>(Func<T> f) { return (T)MainForm.indexFirst.Invoke(f); }

@@ -311,6 +311,87 @@ namespace GEOMETRICVOICE.Tests
             CloseExplorer();
         }
 
+        void Into(string folder)
+        {
+            Choose(Explorer.listBoxItems, folder);
+            Key(MainForm.explorer, "listBoxItems_KeyUp", Keys.Return);
+            app.WaitFor(() => !Explorer.listBoxItems.Items.Contains(folder), 15);
+        }
+        /// <summary>Option n of OverWriteFolderConfir: 1 another name, 2 overwrite.</summary>
+        void Overwrite(int n)
+        {
+            app.WaitFor(() => MainForm.overWriteFolderConfir.Visible, 15);
+            Choose(MainForm.overWriteFolderConfir.listBoxItems, n);
+            Key(MainForm.overWriteFolderConfir, "listBoxItems_KeyUp", Keys.Return);
+            app.WaitFor(() => !MainForm.overWriteFolderConfir.Created, 15);
+        }
+        void Name(string typed)
+        {
+            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
+            app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = typed);
+            Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
+            app.WaitFor(() => !MainForm.modalFormNewFile.Created, 15);
+        }
+
+        [Theory]
+        [InlineData("T5nota.txt", "T5nota.txt")]
+        [InlineData("T5sub", "T5sub/a.txt")]
+        public void ExplorerOverwritesWithWhatWasCopiedInAnotherFolder(string item, string file)
+        {
+            foreach (var dir in new[] { "T5docs/", "", "T5outra/" })
+            {
+                Directory.CreateDirectory(T(dir + "T5sub"));
+                File.WriteAllText(T(dir + file), dir);
+            }
+            OpenExplorer();
+            Into("T5docs");
+            Option(item, 1);
+            Choose(Explorer.listBoxItems, 0);
+            Key(MainForm.explorer, "listBoxItems_KeyUp", Keys.Return);
+            app.WaitFor(() => Explorer.listBoxItems.Items.Contains("T5outra"), 15);
+            Option("T5outra", 2);
+            Overwrite(2);
+            Assert.Equal("T5docs/", File.ReadAllText(T("T5outra/" + file)));
+            CloseExplorer();
+        }
+
+        [Theory]
+        [InlineData("T5nota1.txt", "T5copia.txt", "T5renomeado.txt")]
+        [InlineData("T5pasta", "T5copia", "T5renomeado")]
+        public void ExplorerRenamesAfterAPasteWithAnotherName(string item, string copy, string renamed)
+        {
+            Directory.CreateDirectory(T("T5docs/T5pasta"));
+            Directory.CreateDirectory(T("T5pasta"));
+            File.WriteAllText(T("T5nota1.txt"), "");
+            File.WriteAllText(T("T5docs/T5nota1.txt"), "");
+            OpenExplorer();
+            Option(item, 1);
+            Option("T5docs", 2);
+            Overwrite(1);
+            Name("T5copia");
+            Assert.True(File.Exists(T("T5docs/" + copy)) || Directory.Exists(T("T5docs/" + copy)));
+            Option(item, 3);
+            Name("T5renomeado");
+            Assert.True(File.Exists(T(renamed)) || Directory.Exists(T(renamed)));
+            Assert.False(File.Exists(T(item)) || Directory.Exists(T(item)));
+            CloseExplorer();
+        }
+
+        [Fact]
+        public void RenamePromptAfterANewFileIsTheRenamePrompt()
+        {
+            NewFile("T5novo");
+            Settle();
+            app.Run(() => FormsControl.showIndexFirst());
+            OpenExplorer();
+            app.Hush();
+            Option("T5novo.txt", 3);
+            Heard("Renomear Arquivo");
+            Assert.Equal(Messages.MESSAGE_RENAME_FILE_LABEL, app.Run(() => MainForm.modalFormNewFile.label1.Text));
+            Key(MainForm.modalFormNewFile, "TextBoxFileName_KeyDown", Keys.Escape);
+            CloseExplorer();
+        }
+
         [Theory]
         [InlineData("T5del.txt")]
         [InlineData("T5deldir")]

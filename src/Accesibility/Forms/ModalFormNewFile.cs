@@ -210,7 +210,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                     Close();
                                     VoiceProcedure.speakSync(@"Arquivos e subdirectórios da pasta   " + Variables.CopySelectIndex + @"    Colados na pasta: " + Variables.PasteSelectIndex + @", com o nome: " + Variables.Rename);
                                     // The explorer is still open below, as after a file pasted
-                                    // with another name.
+                                    // with another name. The paste is over, so a later rename
+                                    // renames.
+                                    Variables.FromCopy = false;
                                     ParamConfiguration.selectModalForm = 0;
                                     VoiceProcedure.speakSync(MenuMessages.Back.BACKING_EXPLORER_VOICE);
                                 }
@@ -308,6 +310,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                     ExplorerOptions.CopyFile(Variables.CopyName, Variables.targetPath);
                                     Close();
                                     VoiceProcedure.speakSync("Arquivo  " + Variables.CopySelectIndex + "   Colado na pasta: " + Variables.PasteSelectIndex + ", com o nome: " + Variables.Rename);
+                                    Variables.FromCopy = false;
                                     ParamConfiguration.selectModalForm = 0;
                                     VoiceProcedure.speakSync(MenuMessages.Back.BACKING_EXPLORER_VOICE);
 
@@ -365,6 +368,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         }
                         else
                         {
+                            // The new file is made or opened here, so later prompts are not
+                            // new-file prompts.
+                            Variables.CreateFileFlag = false;
                             FileNameComparison();
                         }
 

@@ -77,10 +77,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         {
                             if (Variables.isFolder)
                             {
-                                // Paths are plain concatenations. With FolderRoot "C:\W\",
-                                // CopySelectIndex "A" and PasteSelectIndex "B", the source is
-                                // "C:\W\A\" and the target is "C:\W\B\A\".
-                                Variables.sourcePath = ParamConfiguration.FolderRoot + Variables.CopySelectIndex + @"\";
+                                // The source is the folder that Copiar recorded, or for an
+                                // import the one that Importar set. With FolderRoot "C:\W\",
+                                // CopySelectIndex "A" and PasteSelectIndex "B", the target is
+                                // "C:\W\B\A\".
+                                if (Variables.ImportFlag != "true")
+                                    Variables.sourcePath = Variables.CopyName;
                                 Variables.targetPath = ParamConfiguration.FolderRoot + Variables.PasteSelectIndex + @"\" + Variables.CopySelectIndex + @"\";
 
                                 // The Exemplos folder under TrabalhoRoot is refused by exact
@@ -138,9 +140,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                             }
                             else if (Variables.isFile)
                             {
-                                // The source file is always taken from FolderRoot, even when
-                                // importing into Arquivos_Recebidos.
-                                Variables.CopyName = ParamConfiguration.FolderRoot + Variables.CopySelectIndex;
+                                // The source file is the one that Copiar recorded, or for an
+                                // import the one that Importar set.
+                                if (Variables.ImportFlag == "true")
+                                    Variables.CopyName = Variables.sourcePath;
                                 if (Variables.ImportFlag == "true")
                                     Variables.targetPath = ParamConfiguration.TrabalhoRoot + @"Arquivos_Recebidos\" + Variables.CopySelectIndex;
                                 else
