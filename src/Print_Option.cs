@@ -62,8 +62,11 @@ namespace GEOMETRICVOICE_1._0
         static void ForPrintSettings()
         {
 
-            // If the printer settings are invalid, none of the print styling is applied, but the
-            // callers still go on to print and then restore the screen styling.
+            // The printer chosen in Settings, which a process's PrinterSettings would not see once
+            // it had read the default. If the printer settings are invalid, none of the print
+            // styling is applied, but the callers still go on to print and then restore the
+            // screen styling.
+            MainForm.textEditorForm.chart1.Printing.PrintDocument.PrinterSettings.PrinterName = ParamConfiguration.Printer;
             if (MainForm.textEditorForm.chart1.Printing.PrintDocument.PrinterSettings.IsValid)
             {
 

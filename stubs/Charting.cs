@@ -315,6 +315,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 using (PrintDocument preview = new PrintDocument())
                 using (PrintPreviewDialog dialog = new PrintPreviewDialog())
                 {
+                    preview.PrinterSettings = PrintDocument.PrinterSettings;
                     preview.DefaultPageSettings = PrintDocument.DefaultPageSettings;
                     preview.PrintPage += PrintPage;
                     dialog.Document = preview;

@@ -158,6 +158,39 @@ namespace GEOMETRICVOICE.Tests
             Assert.Contains("fim", pdf.Item2);
         }
 
+        static int Completed(string printer) { return Tool("lpstat", "-W completed -o " + printer).Split('\n').Count(l => l.StartsWith(printer + "-")); }
+
+        [Theory]
+        [InlineData("circ(1,1,5,0,0);", true, 1)]
+        [InlineData("Ola", false, 2)]
+        public void PrintsOnThePrinterChosenInSettings(string text, bool figure, int item)
+        {
+            string config = File.ReadAllText(ParamConfiguration.ConfigRoot + ".txt");
+            int done = Completed("PDF2");
+            try
+            {
+                // Ctrl+M, the printers item, PDF2.
+                MainForm.indexFirst.BeginInvoke((Action)(() => Handler(MainForm.indexFirst, "configurationsToolStripMenuItem_Click", EventArgs.Empty)));
+                Choose(MainForm.settingsMenu, MainForm.settingsMenu.listBoxItems, 2);
+                app.WaitFor(() => MainForm.insPrinters.Visible, 20);
+                Choose(MainForm.insPrinters, MainForm.insPrinters.listBoxItems, MainForm.insPrinters.listBoxItems.Items.IndexOf("PDF2"));
+                app.WaitFor(() => !MainForm.insPrinters.Visible && ParamConfiguration.Printer == "PDF2", 20);
+                Print(text, figure, () =>
+                {
+                    Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, item);
+                    if (figure) Choose(MainForm.printFigGeoMenu, MainForm.printFigGeoMenu.listBoxItems, 1);
+                    Copies("1");
+                });
+                app.WaitFor(() => Completed("PDF2") > done, 60);
+            }
+            finally
+            {
+                File.WriteAllText(ParamConfiguration.ConfigRoot + ".txt", config);
+                ParamConfiguration.Printer = "PDF";
+                InsPrinters.myPrinters.SetDefaultPrinter("PDF");
+            }
+        }
+
         [Theory]
         [InlineData("0")]
         [InlineData("ab")]

@@ -132,8 +132,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                             }
                             MainForm.textEditorForm.TextEditor.Text = Variables.TextTED;
                             PrintDocumentOnPrintPage();
-                            // The copy count is set after the Braille font is applied and before
-                            // printing starts.
+                            // The printer chosen in Settings, then the copy count, after the
+                            // Braille font is applied and before printing starts.
+                            MainForm.textEditorForm.printDocument1.PrinterSettings.PrinterName = ParamConfiguration.Printer;
                             MainForm.textEditorForm.printDocument1.PrinterSettings.Copies = Variables.NumberCopies;
                             // Landscape as the A4 paper turned: CUPS turns every page after the
                             // first of a job that asks for landscape.
