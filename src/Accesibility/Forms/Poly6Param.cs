@@ -9,7 +9,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
     /// <summary>
     /// A borderless form that collects one hexagon's texture, border width and six vertices, one
     /// field at a time. The values are passed on through the static Variables members rather than
-    /// returned.
+    /// returned. LineParam and Poly3Param to Poly5Param are this form with fewer vertices.
     /// </summary>
     public class Poly6Param : Form
     {
@@ -57,9 +57,33 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private IContainer components = null;
 
-        public Poly6Param()
+        // The number of vertices, the MenuSelectIdentify value and the spoken confirmation of the
+        // figure, and the Y box of its last vertex, where Enter ends the entry.
+        readonly int vertices;
+        readonly int menuSelectIdentify;
+        readonly string insertVoice;
+        readonly TextBox last;
+
+        public Poly6Param() : this(6, 3, Config.MenuMessages.InserDoneParam.Poly6_Insert, "Parâmetros do Polig-6")
+        {
+        }
+
+        /// <summary>
+        /// The form for a figure of 2 to 6 vertices: the boxes and labels past the last vertex are
+        /// left out, and the form ends below the last box.
+        /// </summary>
+        protected Poly6Param(int vertices, int menuSelectIdentify, string insertVoice, string title)
         {
             InitializeComponent();
+            this.vertices = vertices;
+            this.menuSelectIdentify = menuSelectIdentify;
+            this.insertVoice = insertVoice;
+            labelT.Text = title;
+            Control[] rows = { Box5, Box6, label8, label9, Box7, Box8, label7, label10, Box9, Box10, label11, label12, Box11, Box12, label13, label14 };
+            for (int i = 4 * (vertices - 2); i < rows.Length; i++)
+                Controls.Remove(rows[i]);
+            last = new[] { Box4, Box6, Box8, Box10, Box12 }[vertices - 2];
+            ClientSize = new Size(ClientSize.Width, last.Bottom + 11);
         }
 
         /// <summary>
@@ -107,15 +131,15 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         /// <summary>
         /// Moves the wizard to the next step. The shared counter Variables.TextEdLineConter runs
-        /// from 1 to 14: step 1 is the texture list, step 2 is Box0 (border width), and steps 3 to
-        /// 14 are Box1 to Box12 (X1, Y1 up to X6, Y6). A counter already at 14 wraps to 0 first, so
-        /// the step after the last one is step 1 again.
+        /// from 1 to 14 for six vertices: step 1 is the texture list, step 2 is Box0 (border
+        /// width), and steps 3 to 14 are Box1 to Box12 (X1, Y1 up to X6, Y6). A counter already at
+        /// the last step wraps to 0 first, so the step after the last one is step 1 again.
         /// </summary>
         public void formNavigator()
         {
-            // Wrapping here keeps the counter inside the switch range. Without it a 15th call
-            // would match no case and leave every control disabled.
-            if(Variables.TextEdLineConter == 14)
+            // Wrapping here keeps the counter inside the figure's steps. Without it the next call
+            // would open a box that is left out, or match no case and leave every control disabled.
+            if(Variables.TextEdLineConter == 2 + 2 * vertices)
                 Variables.TextEdLineConter = 0;
 
             Variables.TextEdLineConter++;
@@ -411,7 +435,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         /// <summary>
         /// Checks every input in the order the wizard asks for them and stops at the first failure.
-        /// Returns true only when texture, border width and all twelve coordinates pass.
+        /// Returns true only when texture, border width and the coordinates of every vertex pass.
         /// </summary>
         public bool verifySelection()
         {
@@ -456,7 +480,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             }
             else
             {
-                // The coordinates are checked in entry order, X1 first and Y6 last. Any failure
+                // The coordinates are checked in entry order, X1 first and the last Y last. Any failure
                 // returns false at once, so the later boxes are not checked.
                 if(
                     !DataVerfications.Verf_Double(
@@ -495,6 +519,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     return false;
                 }
                 else if (
+                    vertices >= 3 &&
                     !DataVerfications.Verf_Double(
                     Box5, 
                     Config.DialogMessages.Vértice.VXT_X3, 
@@ -504,6 +529,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     return false;
                 }
                 else if (
+                    vertices >= 3 &&
                     !DataVerfications.Verf_Double(
                     Box6, 
                     Config.DialogMessages.Vértice.VXT_Y3, 
@@ -513,6 +539,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     return false;
                 }
                 else if (
+                    vertices >= 4 &&
                     !DataVerfications.Verf_Double(
                     Box7, 
                     Config.DialogMessages.Vértice.VXT_X4, 
@@ -522,6 +549,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     return false;
                 }
                 else if (
+                    vertices >= 4 &&
                     !DataVerfications.Verf_Double(
                     Box8, 
                     Config.DialogMessages.Vértice.VXT_Y4, 
@@ -531,6 +559,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     return false;
                 }
                 else if (
+                    vertices >= 5 &&
                     !DataVerfications.Verf_Double(
                     Box9, 
                     Config.DialogMessages.Vértice.VXT_X5, 
@@ -540,6 +569,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     return false;
                 }
                 else if (
+                    vertices >= 5 &&
                     !DataVerfications.Verf_Double(
                     Box10, 
                     Config.DialogMessages.Vértice.VXT_Y5, 
@@ -549,6 +579,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     return false;
                 }
                 else if (
+                    vertices >= 6 &&
                     !DataVerfications.Verf_Double(
                     Box11, 
                     Config.DialogMessages.Vértice.VXT_X6, 
@@ -558,6 +589,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     return false;
                 }
                 else if (
+                    vertices >= 6 &&
                     !DataVerfications.Verf_Double(
                     Box12, 
                     Config.DialogMessages.Vértice.VXT_Y6, 
@@ -591,23 +623,35 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.VexY1 = double.Parse(Box2.Text);
                 Variables.VexX2 = double.Parse(Box3.Text);
                 Variables.VexY2 = double.Parse(Box4.Text);
-                Variables.VexX3 = double.Parse(Box5.Text);
-                Variables.VexY3 = double.Parse(Box6.Text);
-                Variables.VexX4 = double.Parse(Box7.Text);
-                Variables.VexY4 = double.Parse(Box8.Text);
-                Variables.VexX5 = double.Parse(Box9.Text);
-                Variables.VexY5 = double.Parse(Box10.Text);
-                Variables.VexX6 = double.Parse(Box11.Text);
-                Variables.VexY6 = double.Parse(Box12.Text);
+                if (vertices >= 3)
+                {
+                    Variables.VexX3 = double.Parse(Box5.Text);
+                    Variables.VexY3 = double.Parse(Box6.Text);
+                }
+                if (vertices >= 4)
+                {
+                    Variables.VexX4 = double.Parse(Box7.Text);
+                    Variables.VexY4 = double.Parse(Box8.Text);
+                }
+                if (vertices >= 5)
+                {
+                    Variables.VexX5 = double.Parse(Box9.Text);
+                    Variables.VexY5 = double.Parse(Box10.Text);
+                }
+                if (vertices >= 6)
+                {
+                    Variables.VexX6 = double.Parse(Box11.Text);
+                    Variables.VexY6 = double.Parse(Box12.Text);
+                }
 
-                Variables.MenuSelectIdentify = 3;
+                Variables.MenuSelectIdentify = menuSelectIdentify;
                 
                 Close();
 
                 // Synchronous speech makes the confirmation and the editor prompt finish before
                 // the text editor takes over.
                 VoiceProcedure.speakSync(
-                    Config.MenuMessages.InserDoneParam.Poly6_Insert
+                    insertVoice
                     );
 
                 VoiceProcedure.speakSync(
@@ -639,7 +683,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// Goes back to the polygon selection step rather than leaving the figure workflow
         /// entirely.
         /// </summary>
-        private void rETORNARToolStripMenuItem_Click(object sender, EventArgs e)
+        protected virtual void rETORNARToolStripMenuItem_Click(object sender, EventArgs e)
         {
             VoiceProcedure.speakSync(Config.Messages.RETURN);
             Close();
@@ -974,8 +1018,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             }
             else if (e.KeyCode == Keys.Return)
             {
-                formNavigator();
-                GetVertY2();
+                // On the last vertex Enter ends the entry, as on Box12.
+                if (last == Box4)
+                    getDataForm();
+                else
+                {
+                    formNavigator();
+                    GetVertY2();
+                }
             }
         }
 
@@ -1024,8 +1074,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             }
             else if (e.KeyCode == Keys.Return)
             {
-                formNavigator();
-                GetVertY3();
+                // On the last vertex Enter ends the entry, as on Box12.
+                if (last == Box6)
+                    getDataForm();
+                else
+                {
+                    formNavigator();
+                    GetVertY3();
+                }
             }
         }
 
@@ -1074,8 +1130,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             }
             else if (e.KeyCode == Keys.Return)
             {
-                formNavigator();
-                GetVertY4();
+                // On the last vertex Enter ends the entry, as on Box12.
+                if (last == Box8)
+                    getDataForm();
+                else
+                {
+                    formNavigator();
+                    GetVertY4();
+                }
             }
         }
 
@@ -1124,8 +1186,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             }
             else if (e.KeyCode == Keys.Return)
             {
-                formNavigator();
-                GetVertY5();
+                // On the last vertex Enter ends the entry, as on Box12.
+                if (last == Box10)
+                    getDataForm();
+                else
+                {
+                    formNavigator();
+                    GetVertY5();
+                }
             }
         }
 
