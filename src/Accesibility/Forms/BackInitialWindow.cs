@@ -9,7 +9,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
     /// <summary>
     /// Voice-guided question before leaving the editor (after the save question with SaveIndex
     /// 4). List entry 1 shows the start screen. Entry 2, Escape, and the Ctrl+Q and Alt+F4 items
-    /// return to the editor instead.
+    /// return to the editor instead. ClearEditorMenu and DefaultConfigValues are the same
+    /// question about another choice.
     /// </summary>
     public class BackInitialWindow : Form {
         public ListBox listBoxItems;
@@ -23,9 +24,24 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
         private ToolStripMenuItem bACKToolStripMenuItem;
         public Label label2;
         private IContainer components = null;
+        private readonly string questionVoice;
+        private readonly string help;
 
-        public BackInitialWindow() {
+        public BackInitialWindow()
+            : this(MenuMessages.Back_Init_Menu.Back_Init_Menu_VOICE, "use as setas e a tecla Enter se deseja ou não voltar à Tela Inicial. ",
+                   "Tem certeza de Voltar à Tela Inicial?", "Voltar à Tela Inicial") {
+        }
+
+        /// <summary>
+        /// The question spoken on showing and on its list entry, the F1 help, and the question and
+        /// title shown.
+        /// </summary>
+        protected BackInitialWindow(string questionVoice, string help, string question, string title) {
             InitializeComponent();
+            this.questionVoice = questionVoice;
+            this.help = help;
+            label1.Text = question;
+            labelTitle.Text = title;
         }
 
         /// <summary>
@@ -44,7 +60,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
             VoiceProcedure.speakSync(" .");
             switch (listBoxItems.SelectedIndex) {
                 case 0:
-                    VoiceProcedure.speakAsinc(MenuMessages.Back_Init_Menu.Back_Init_Menu_VOICE);
+                    VoiceProcedure.speakAsinc(questionVoice);
                     break;
                 case 1:
                     VoiceProcedure.speakAsinc(MenuMessages.Yes_No.YES_VOICE);
@@ -55,7 +71,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
             }
         }
 
-        private void listBoxItems_KeyUp(object sender, KeyEventArgs e) {
+        protected void listBoxItems_KeyUp(object sender, KeyEventArgs e) {
             // Keys.Enter and Keys.Return share one value, so this matches the Enter key.
             if (e.KeyCode == Keys.Return) {
                 switch (listBoxItems.SelectedIndex) {
@@ -63,13 +79,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                     case 0:
                         break;
                     case 1:
-                        Close();
-                        ParamConfiguration.selectModalForm = 0;
-                        // The editor is hidden and the start screen shown, with selectForm 2.
-                        Variables.IsTextEditor = false;
-                        FormsControl.showIndexFirst();
-                        VoiceProcedure.speakSync(MenuMessages.Back.BACKING_INT_WIND_VOICE);
-                        VoiceProcedure.speakAsinc(MenuMessages.Voice_Menus.INIT_MENU_VOICE);
+                        Yes();
                         break;
                     case 2:
                         GetOut();
@@ -77,8 +87,18 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                 }
             }
             else if (e.KeyValue == (int)Keys.F1) {
-                VoiceProcedure.speakAsinc("use as setas e a tecla Enter se deseja ou não voltar à Tela Inicial. ");
+                VoiceProcedure.speakAsinc(help);
             }
+        }
+
+        /// <summary>"Sim": the editor is hidden and the start screen shown, with selectForm 2.</summary>
+        protected virtual void Yes() {
+            Close();
+            ParamConfiguration.selectModalForm = 0;
+            Variables.IsTextEditor = false;
+            FormsControl.showIndexFirst();
+            VoiceProcedure.speakSync(MenuMessages.Back.BACKING_INT_WIND_VOICE);
+            VoiceProcedure.speakAsinc(MenuMessages.Voice_Menus.INIT_MENU_VOICE);
         }
 
         private void aYUDAToolStripMenuItem_Click(object sender, EventArgs e) { }
@@ -91,7 +111,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
             GetOut();
         }
 
-        private void bACKToolStripMenuItem_Click(object sender, EventArgs e) {
+        protected virtual void bACKToolStripMenuItem_Click(object sender, EventArgs e) {
             VoiceProcedure.speakSync(Messages.RETURN);
             Close();
             ParamConfiguration.selectModalForm = 0;
@@ -99,7 +119,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
             VoiceProcedure.speakSync(MenuMessages.Voice_Menus.TEXTED_VOICE);
         }
 
-        private void listBoxItems_KeyDown(object sender, KeyEventArgs e) {
+        protected void listBoxItems_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyValue == (int)Keys.Escape) {
                 GetOut();
             }
@@ -109,7 +129,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
         /// Shared by "Não", Escape and both quit menu items. It closes without leaving the editor
         /// and resets selectModalForm to 0 before announcing the editor.
         /// </summary>
-        private void GetOut() {
+        protected virtual void GetOut() {
             Close();
             ParamConfiguration.selectModalForm = 0;
             VoiceProcedure.speakSync(MenuMessages.Back.BACKING_TEXTED_VOICE);
@@ -131,7 +151,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
         }
 
         private void BackInitialWindow_Shown(object sender, EventArgs e) {
-            VoiceProcedure.speakAsinc(MenuMessages.Back_Init_Menu.Back_Init_Menu_VOICE);
+            VoiceProcedure.speakAsinc(questionVoice);
         }
 
         protected override void Dispose(bool disposing) {
@@ -232,7 +252,6 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
             label1.Name = "label1";
             label1.Size = new Size(615, 56);
             label1.TabIndex = 109;
-            label1.Text = "Tem certeza de Voltar à Tela Inicial?";
             label1.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // labelTitle
@@ -246,7 +265,6 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
             labelTitle.Padding = new Padding(0, 10, 0, 0);
             labelTitle.Size = new Size(702, 61);
             labelTitle.TabIndex = 110;
-            labelTitle.Text = "Voltar à Tela Inicial";
             labelTitle.TextAlign = ContentAlignment.MiddleCenter;
             // 
             // label2
