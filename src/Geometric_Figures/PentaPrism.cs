@@ -15,19 +15,21 @@ namespace GEOMETRICVOICE_1._0.Geometric_Figures
         }
 
         /// <summary>
-        /// Wireframe pentagonal prism centred on (CenX, CenY) in one line: the front face, a regular
-        /// pentagon drawn as Pentagon draws it, then each back vertex and the edge to its front vertex.
-        /// The depth Z is drawn at 45° at its full length: the back face is moved by (d, d).
+        /// Wireframe pentagonal prism centred on (CenX, CenY) in one line (Prism.Draw), its faces
+        /// regular pentagons drawn as Pentagon draws them.
         /// </summary>
         public void PentaPrismDesign()
         {
-            // Number of edges of a face
-            int count = 5;
+            PrismDesign(5);
+        }
+
+        /// <summary>The prism whose faces are regular polygons of count edges.</summary>
+        protected void PrismDesign(int count)
+        {
             double angle = 360.0 / count;
             double iniAngle = 90 - angle;
             // The circumradius, side / (2·sin(180° / count)).
             double h = (Side_Value / (2 * Math.Sin((angle / 2) * (Math.PI / 180))));
-            double d = Z * Math.Sin(45 * Math.PI / 180);
             double[] x = new double[count];
             double[] y = new double[count];
             for (int i = 0; i < count; i++)
@@ -35,18 +37,7 @@ namespace GEOMETRICVOICE_1._0.Geometric_Figures
                 x[i] = h * Math.Cos((iniAngle + i * angle) * Math.PI / 180);
                 y[i] = h * Math.Sin((iniAngle + i * angle) * Math.PI / 180);
             }
-            // The front face sits d/2 below and left of the centre, the back face d/2 above and right.
-            for (int i = 0; i <= count; i++)
-            {
-                Serie_n.Points.AddXY(x[i % count] + CenX - d / 2, y[i % count] + CenY - d / 2);
-            }
-            for (int i = 0; i < count; i++)
-            {
-                Serie_n.Points.AddXY(x[i] + CenX + d / 2, y[i] + CenY + d / 2);
-                Serie_n.Points.AddXY(x[i] + CenX - d / 2, y[i] + CenY - d / 2);
-                Serie_n.Points.AddXY(x[i] + CenX + d / 2, y[i] + CenY + d / 2);
-            }
-            Serie_n.Points.AddXY(x[0] + CenX + d / 2, y[0] + CenY + d / 2);
+            Prism.Draw(Serie_n, x, y, Z, CenX, CenY);
         }
     }
 }
