@@ -20,15 +20,24 @@ namespace GEOMETRICVOICE_1._0.Geometric_Figures
         /// </summary>
         public void PentaDesign()
         {
-            // Number of edges
-            int count = 5;
-            double angle = 360 / count;
+            RegularDesign(5);
+        }
+
+        /// <summary>
+        /// The regular polygon of count edges, in the way of the pentagon: one vertex straight
+        /// above the centre, and count + 1 points, the last repeating the first to close it.
+        /// Triangle, Hexagon to Line_Dodecagon draw through it.
+        /// </summary>
+        protected void RegularDesign(int count)
+        {
+            double angle = 360.0 / count;
             double iniAngle = 90 - angle;
-            for (double i = iniAngle; i <= 360 + iniAngle; i += angle)
+            // Half a step of slack keeps the closing point when the sum of angles rounds above 360.
+            for (double i = iniAngle; i <= 360 + iniAngle + angle / 2; i += angle)
             {
                 double b = i * Math.PI / 180;
-                // This is the circumradius, side / (2·sin 36°). For example, a side of 10 gives
-                // about 8.51.
+                // This is the circumradius, side / (2·sin(180° / count)). For example, a pentagon's
+                // side of 10 gives about 8.51.
                 double h = (Side_Value / (2 * Math.Sin((angle / 2) * (Math.PI / 180))));
                 double a = h * Math.Cos(i * Math.PI / 180) + CenX;
                 double c = h * Math.Sin(i * Math.PI / 180) + CenY;
