@@ -4,10 +4,10 @@ using System.Windows.Forms.DataVisualization.Charting;
 namespace GEOMETRICVOICE_1._0.Geometric_Figures
 {
     /// <summary>
-    /// The wireframe of TriPrism, RectPrism, PentaPrism and Line_Hexa_Prism in one line: the front
-    /// face through the points (x, y) around (cenX, cenY), then each back vertex and the edge to
-    /// its front vertex. The depth z is drawn at 45° at its full length: the back face is the
-    /// front one moved by (d, d).
+    /// The wireframe of Cube, TriPrism, RectPrism, PentaPrism and Line_Hexa_Prism in one line:
+    /// the front face through the points (x, y) around (cenX, cenY), then each back vertex and
+    /// the edge to its front vertex. The depth z is drawn at 45° at its full length: the back face
+    /// is the front one moved by (d, d).
     /// </summary>
     static class Prism
     {
