@@ -46,7 +46,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 // getLine is 1-based, so subtract 1 to index Lines; a non-numeric or out-of-range
                 // value throws and is swallowed by the outer catch, so the key press is silently
                 // ignored.
-                Variables.LineValue = lines[int.Parse(MainForm.textEditorForm.getLine()) - 1];
+                Variables.LineValue = lines.Length == 0 ? "" : lines[int.Parse(MainForm.textEditorForm.getLine()) - 1];
                 switch (tecla.ToUpper()) {
                     case "UP":
                         Variables.Comment = "";
