@@ -111,8 +111,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// <param name="e"> It is the key press event that happens whenever the key is pressed inside the text box and returns true.</param>
         public static bool NotAllowLettNum(KeyPressEventArgs e)
         {
-            if (char.IsLetter(e.KeyChar) && char.IsDigit(e.KeyChar))
+            if (char.IsLetter(e.KeyChar) || char.IsDigit(e.KeyChar))
             {
+                e.Handled = true;
                 return true;
             }
             else
