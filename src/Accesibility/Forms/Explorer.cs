@@ -197,6 +197,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
                             linhas = MainForm.textEditorForm.TextEditor.Lines;
                             MainForm.textEditorForm.InfoBox.Clear();
+                            Variables.LineValue = null;
                             try
                             {
                                 // An empty file has no line 0. Indexing it throws, and the catch
@@ -210,7 +211,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         catch
                             {
                                 // The empty-line messages are spoken only when LineValue is still
-                                // null. If it kept a value from earlier, the failure is silent.
+                                // null, that is when the file has no first line to read.
                                 if (Variables.LineValue == null)
                                 {
                                     VoiceProcedure.speakSync(Messages.MESSAGE_MODELOPENFILE_LOADFILE + MenuMessages.Voice_Menus.TEXTED_VOICE);
