@@ -129,6 +129,7 @@ public class ExplorerOptions : Form
                                 try
                                 {
                                     Variables.sourcePath = Variables.CopyName;
+                                    Variables.CopySelectIndex = Path.GetFileName(Variables.sourcePath.TrimEnd('\\'));
                                     int i;
                                     // The kind of the copied item is worked out again from its
                                     // stored path, because the TypeVerif call above reclassified
@@ -142,12 +143,12 @@ public class ExplorerOptions : Form
                                         Variables.targetPath = ParamConfiguration.FolderRoot + Variables.PasteSelectIndex + "\\" + Variables.CopySelectIndex + "\\";
                                         Variables.diSource = new DirectoryInfo(Variables.sourcePath);
                                         Variables.diTarget = new DirectoryInfo(Variables.targetPath);
-                                        // Refuses only when the source folder is exactly the
-                                        // chosen paste folder. For example, with FolderRoot
+                                        // Refuses when the chosen paste folder is the source
+                                        // folder or lies inside it. For example, with FolderRoot
                                         // "C:\R\" and "A" copied, CopyName is "C:\R\A\"; pasting
                                         // into "A" gives sourceF "C:\R\A\", which matches, so the
                                         // paste is refused.
-                                        if (Variables.sourcePath == sourceF) 
+                                        if (sourceF.StartsWith(Variables.sourcePath, StringComparison.OrdinalIgnoreCase)) 
                                         {
                                             TextoESC = "Não é possível colar a pasta em si mesma. O diretório destino é um sub-directório da pasta fonte. ";
                                             labelSetas.Text = TextoESC;
@@ -206,7 +207,7 @@ public class ExplorerOptions : Form
                                         }
                                     }
                                 }
-                                catch (InvalidCastException)
+                                catch (Exception)
                                     {
                                         TextoESC = "Função de Colar Desativada. Não foi selecionado um objeto.  Por favor, antes de colar selecione a opção colar num arquivo ou pasta. ";
                                         VoiceProcedure.speakSync(TextoESC);
@@ -385,10 +386,10 @@ public class ExplorerOptions : Form
                             Variables.targetPath = Variables.PasteSelectIndex + Variables.CopySelectIndex + "\\";
                             Variables.diSource = new DirectoryInfo(Variables.sourcePath);
                             Variables.diTarget = new DirectoryInfo(Variables.targetPath);
-                            // Refuses only when the selected folder's full path equals the
-                            // Arquivos_Recebidos path itself, which requires FolderRoot plus the
-                            // name to equal TrabalhoRoot plus "Arquivos_Recebidos\".
-                            if (Variables.sourcePath == sourceF)
+                            // Refuses when the selected folder is the Arquivos_Recebidos folder
+                            // itself or contains it, that is when TrabalhoRoot plus
+                            // "Arquivos_Recebidos\" starts with FolderRoot plus the name.
+                            if (sourceF.StartsWith(Variables.sourcePath, StringComparison.OrdinalIgnoreCase))
                             {
                                 string TextoESC = "Não é possível importar a pasta 'Arquivos_Recebidos' em si mesma ";
                                 labelSetas.Text = TextoESC;
