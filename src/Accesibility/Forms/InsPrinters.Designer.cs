@@ -70,6 +70,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 {
                     VoiceProcedure.speakAsinc(listBoxItems.SelectedItem.ToString());
                 }
+                break;
             }
 
 
