@@ -522,7 +522,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms.MenuList
             else if (Variables.LengthGeoParametersSplit > 4)
             {
                 MainForm.textEditorForm.InfoBox.Text = DialogMessages.Miss_Spare.SPARE4_PARAM_MSG;
-                VoiceProcedure.speakAsinc(DialogMessages.Miss_Spare.MISS4_PARAM_VOICE);
+                VoiceProcedure.speakAsinc(DialogMessages.Miss_Spare.SPARE4_PARAM_VOICE);
                 r = false;
             }
             else if (VerfTextInt(Variables.GeoParametersSplit[0], DialogMessages.Axis.MinX_MSG, DialogMessages.Axis.MinX_V_VOICE) == false)
