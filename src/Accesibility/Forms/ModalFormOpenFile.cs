@@ -160,6 +160,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         var lines = MainForm.textEditorForm.TextEditor.Lines;
                         MainForm.textEditorForm.InfoBox.Clear();
                         Variables.Comment = "";
+                        Variables.LineValue = null;
 
                         try
                         {
