@@ -182,7 +182,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 }
                                 else
                                 {
-                                    DeleteDirectory(Variables.targetPath);
+                                    bool sameFolder = string.Equals(Variables.sourcePath, Variables.targetPath, StringComparison.OrdinalIgnoreCase);
+                                    if (!sameFolder)
+                                        DeleteDirectory(Variables.targetPath);
 
                                     Variables.targetPath = ParamConfiguration.FolderRoot + Variables.Rename + @"\";
                                     DirectoryInfo di = Directory.CreateDirectory(Variables.targetPath);
@@ -191,10 +193,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                     Variables.diSource = new DirectoryInfo(Variables.sourcePath);
                                     Variables.diTarget = new DirectoryInfo(Variables.targetPath);
 
-                                    ExplorerOptions.CopyAll(Variables.diSource, Variables.diTarget);
-                                    // The source is deleted only after CopyAll returns. If the
-                                    // copy throws, the original folder stays in place.
-                                    DeleteDirectory(Variables.sourcePath);
+                                    if (!sameFolder)
+                                    {
+                                        ExplorerOptions.CopyAll(Variables.diSource, Variables.diTarget);
+                                        // The source is deleted only after CopyAll returns. If the
+                                        // copy throws, the original folder stays in place.
+                                        DeleteDirectory(Variables.sourcePath);
+                                    }
 
                                     Close();
                                     VoiceProcedure.speakSync("Pasta   " + Variables.CopySelectIndex + "   renomeada como: " + Variables.Rename);
@@ -213,11 +218,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 // ".txt" is always appended, so Rename holds a bare name: "notas"
                                 // becomes FolderRoot + "notas.txt".
                                 Variables.targetPath = ParamConfiguration.FolderRoot + Variables.Rename + ".txt";
-                                File.Delete(Variables.targetPath);
-                                ExplorerOptions.CopyFile(Variables.CopyName, Variables.targetPath);
-                                // The original is removed only after the copy, so a rename is a
-                                // copy followed by a delete.
-                                File.Delete(Variables.CopyName);
+                                if (!string.Equals(Variables.CopyName, Variables.targetPath, StringComparison.OrdinalIgnoreCase))
+                                {
+                                    File.Delete(Variables.targetPath);
+                                    ExplorerOptions.CopyFile(Variables.CopyName, Variables.targetPath);
+                                    // The original is removed only after the copy, so a rename is a
+                                    // copy followed by a delete.
+                                    File.Delete(Variables.CopyName);
+                                }
 
                                 Close();
                                 VoiceProcedure.speakSync("Arquivo  " + Variables.CopySelectIndex + "   renomeado como: " + Variables.Rename + ".txt");
