@@ -97,7 +97,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                     VoiceProcedure.speakAsinc(LabelNMessage + GEOMETRICVOICE_1._0.Config.MenuMessages.ArrowKeys);
                     break;
                 case 1:
-                    VoiceProcedure.speakAsinc("Sobrescrever");
+                    VoiceProcedure.speakAsinc("Escolher outro nome de pasta");
                     break;
                 case 2:
                     VoiceProcedure.speakAsinc("Voltar ao Menu de Colar pasta");
@@ -145,6 +145,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
         }
 
         private void SaveFileMenu_Shown(object sender, System.EventArgs e) {
+            if (Variables.RenameFoldFlag)
+            {
+                VoiceProcedure.speakAsinc("Já existe uma pasta com o nome: "
+                + Variables.Rename + "   no directório: " + ParamConfiguration.FolderRoot +
+                ".  Tem certeza de Sobrescrever essa pasta?  "
+                + GEOMETRICVOICE_1._0.Config.MenuMessages.ArrowKeys);
+                return;
+            }
             VoiceProcedure.speakAsinc("Já existe uma pasta com o nome: "
             + Variables.SelectedItem + "   no directório: " + Variables.PasteSelectIndex +
             ".  Tem certeza de Sobrescrever essa pasta?  "
