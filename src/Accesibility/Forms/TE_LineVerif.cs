@@ -146,8 +146,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             Variables.LineValue = Variables.LineValue.Replace(" ", "");
 
             // First dispatch pass. It reports the special markers, and for real code it reports
-            // only a missing '(' or ");". Any code that passes both checks is announced as an
-            // unknown function here, even when the second pass below recognises it.
+            // only a missing '(' or ");". Code that passes both checks is announced as an
+            // unknown function here only when the second pass below does not recognise its name.
             if (Variables.LineValue == "Empty")
             {
                 InfoBoxTextSpeak("Linha Vazia");
@@ -190,10 +190,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         InfoBoxTextSpeak(GEOMETRICVOICE_1._0.Config.DialogMessages.Errors.NO_CLOSE_MSG);
                     }
                 }
-                else
+                else if (!IsKnownFunction())
                 {
-                    // Reached whenever both parentheses exist. The function-specific message from
-                    // the second pass is spoken afterwards and replaces this one in the info box.
+                    // Reached when both parentheses exist but the name before '(' is not a known
+                    // function.
                     InfoBoxTextSpeak(GEOMETRICVOICE_1._0.Config.DialogMessages.Unknown_Func_Dg.UNK_MSG);
                 }
             }
@@ -222,7 +222,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 InfoBoxTextSpeak(GEOMETRICVOICE_1._0.Config.DialogMessages.Errors.ONE_SLASH_MSG);
             }
-            else if (Variables.FlagOpen && Variables.FlagClose)
+            else if (Variables.FlagOpen && Variables.FlagClose && Variables.OpenParen < Variables.CloseParen)
             {
 
                 // The parenthesis positions are searched again on the same space-free LineValue.
@@ -1195,6 +1195,17 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 Variables.FlagClose = false;
             }
+        }
+
+        // Tells whether the name before the first '(' is one of the functions described below.
+        private static bool IsKnownFunction()
+        {
+            string name = Variables.LineValue.Substring(0, Variables.OpenParen).ToLower();
+            string[] known = { "clear", "setaxis", "pol3", "pol4", "pol5", "pol6", "line", "triangle", "square",
+                "circ", "ellipse", "rhombus", "pentagon", "hexagon", "heptagon", "octagon", "enneagon", "decagon",
+                "dodecagon", "cube", "pyramid", "rprims", "tprims", "pprims", "hprims", "cone", "cylinder", "sphere",
+                "title", "xlabel", "ylabel", "axis" };
+            return Array.IndexOf(known, name) != -1;
         }
 
 
