@@ -409,6 +409,7 @@ namespace GEOMETRICVOICE_1._0.TextEditor
         {
             // This one edits the content of a specific line of a RTB
             string[] temp = TextEditor.Lines;
+            if (temp.Length == 0) temp = new string[] { "" };
             // The 1-based line from getLine becomes an index into Lines. The 0-based column from
             // getCol is the insert point within that line. Both are parsed back from the strings
             // these helpers return.
