@@ -438,6 +438,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.Filename = this.TextBoxFileName.Text;
                 var lines = MainForm.textEditorForm.TextEditor.Lines;
                 MainForm.textEditorForm.InfoBox.Clear();
+                Variables.LineValue = null;
                 try
                 {
                     // On an empty file, lines[0] throws. The catch below then announces an empty
@@ -450,8 +451,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 }
                 catch
                 {
-                    // The empty-file message is spoken only when LineValue was never set. A value
-                    // left from an earlier file means nothing is announced here.
+                    // The empty-file message is spoken only when LineValue was not set from line 0.
                     if (Variables.LineValue == null)
                     {
                         VoiceProcedure.speakSync(Messages.MESSAGE_MODELOPENFILE_LOADFILE + MenuMessages.Voice_Menus.TEXTED_VOICE);
