@@ -167,5 +167,30 @@ namespace GEOMETRICVOICE.Tests
                 app.Run(() => MainForm.textEditorForm.TextEditor.Clear());
             }
         }
+
+        // Up in the editor speaks the check of the caret's line, as the editor's key handler
+        // passes it to AccessTextEditor and TE_LineVerif: an empty editor is an empty line, a
+        // right line only its description, and the wrong count of the axis its own error.
+        [Theory]
+        [InlineData("", "Linha Vazia", false)]
+        [InlineData("circ(1,1,5,0,0);", "Circunferência com Textura Forte", false)]
+        [InlineData("axis(1,2,3,4,5);", "Excesso de Parâmetros", false)]
+        [InlineData("circulo(1,1,5,0,0);", "Função Desconhecida", true)]
+        public void UpSpeaksTheLineCheck(string line, string heard, bool unknown)
+        {
+            try
+            {
+                app.Run(() => MainForm.textEditorForm.TextEditor.Text = line);
+                app.Hush();
+                app.Run(() => typeof(GEOMETRICVOICE_1._0.TextEditor.TextEditorForm).GetMethod("richTextBox1_KeyUp", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(MainForm.textEditorForm, new object[] { null, new KeyEventArgs(Keys.Up) }));
+                Assert.Contains(heard, app.Spoken);
+                Assert.Equal(unknown, app.Spoken.Contains("Função Desconhecida"));
+            }
+            finally
+            {
+                app.Run(() => MainForm.textEditorForm.TextEditor.Clear());
+            }
+        }
     }
 }

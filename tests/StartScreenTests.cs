@@ -227,6 +227,16 @@ namespace GEOMETRICVOICE.Tests
             Assert.Equal(5, ParamConfiguration.selectForm);
             Assert.Contains("segunda", app.Run(() => MainForm.textEditorForm.TextEditor.Text));
             Heard("Primeira linha");
+            // An empty file after it: its empty line is spoken, not skipped for the line kept.
+            File.WriteAllText(T("T5dir/T5vazio.txt"), "");
+            app.Run(() => FormsControl.showIndexFirst());
+            Post(MainForm.indexFirst, "loadDocumentToolStripMenuItem_Click", EventArgs.Empty);
+            app.WaitFor(() => open.Visible && open.listBoxItems.Items.Contains("T5vazio.txt"), 15);
+            app.Hush();
+            Choose(open.listBoxItems, "T5vazio.txt");
+            Key(open, "listBoxItems_KeyUp", Keys.Return);
+            Settle();
+            Heard("Linha Vazia");
         }
 
         // ---- 5. explorer ----
@@ -298,6 +308,51 @@ namespace GEOMETRICVOICE.Tests
             app.WaitFor(() => Explorer.listBoxItems.Items.Contains(result), 15);
             Assert.False(File.Exists(T(item)) || Directory.Exists(T(item)));
             Assert.True(File.Exists(T(result)) || Directory.Exists(T(result)));
+            CloseExplorer();
+        }
+
+        // A name typed as the item's own: overwriting it with itself keeps it.
+        [Theory]
+        [InlineData("T5ren.txt", "T5ren", "T5ren.txt")]
+        [InlineData("T5rdir", "T5rdir", "T5rdir/a.txt")]
+        public void ExplorerRenameToItsOwnNameKeepsIt(string item, string typed, string file)
+        {
+            Directory.CreateDirectory(T("T5rdir"));
+            File.WriteAllText(T(file), "guardado");
+            OpenExplorer();
+            Option(item, 3);
+            Name(typed);
+            Overwrite(2);
+            Assert.Equal("guardado", File.ReadAllText(T(file)));
+            CloseExplorer();
+        }
+
+        // The paste takes what Copiar recorded, whatever was chosen after it; a folder is not
+        // pasted into its own subfolder; a copied file gone before the paste is refused.
+        [Fact]
+        public void ExplorerPasteTakesTheCopiedItemAndRefusesItsOwnSubfolderAndAGoneSource()
+        {
+            Directory.CreateDirectory(T("T5pasta/T5sub"));
+            File.WriteAllText(T("T5nota.txt"), "nota");
+            File.WriteAllText(T("T5outra.txt"), "outra");
+            OpenExplorer();
+            Option("T5nota.txt", 1);
+            Option("T5outra.txt", 3);
+            Key(MainForm.modalFormNewFile, "TextBoxFileName_KeyDown", Keys.Escape);
+            Option("T5pasta", 2);
+            Assert.Equal("nota", File.ReadAllText(T("T5pasta/T5nota.txt")));
+            Assert.False(File.Exists(T("T5pasta/T5outra.txt")));
+            Option("T5outra.txt", 1);
+            File.Delete(T("T5outra.txt"));
+            app.Hush();
+            Option("T5pasta", 2);
+            Heard("Função de Colar Desativada");
+            Option("T5pasta", 1);
+            Into("T5pasta");
+            app.Hush();
+            Option("T5sub", 2);
+            Heard("Não é possível colar a pasta em si mesma");
+            Assert.False(Directory.Exists(T("T5pasta/T5sub/T5pasta")));
             CloseExplorer();
         }
 
