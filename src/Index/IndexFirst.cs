@@ -210,24 +210,22 @@ namespace GEOMETRICVOICE_1._0.Index
             Functions.managerModalForms(ParamConfiguration.selectForm);
         }
         /// <summary>
-        /// These are raw virtual-key codes: 13 Enter, 16 to 18 Shift, Ctrl and Alt, 20 Caps Lock,
-        /// 33 and 34 PageUp and PageDown, 35 End, 36 Home. The spoken names describe editor actions
-        /// rather than the keys themselves.
+        /// The spoken names describe editor actions rather than the keys themselves.
         /// </summary>
         private void IndexFirst_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27){}
-            if (e.KeyValue == 13) { VoiceProcedure.speakSync("Linha Nova"); }
-            if (e.KeyValue == 16) { VoiceProcedure.speakSync("Shift"); }
-            if (e.KeyValue == 17) { VoiceProcedure.speakSync("Control"); }
-            if (e.KeyValue == 18) { VoiceProcedure.speakSync("Alt"); }
+            if (e.KeyValue == (int)Keys.Escape){}
+            if (e.KeyValue == (int)Keys.Return) { VoiceProcedure.speakSync("Linha Nova"); }
+            if (e.KeyValue == (int)Keys.ShiftKey) { VoiceProcedure.speakSync("Shift"); }
+            if (e.KeyValue == (int)Keys.ControlKey) { VoiceProcedure.speakSync("Control"); }
+            if (e.KeyValue == (int)Keys.Menu) { VoiceProcedure.speakSync("Alt"); }
             // IsKeyLocked gives the Caps Lock state at the moment of the event, so both on and off
             // are announced.
-            if (e.KeyValue == 20) { if (System.Windows.Forms.Control.IsKeyLocked(System.Windows.Forms.Keys.Capital) == true) { VoiceProcedure.speakSync("Caps Lock Ligado"); } else VoiceProcedure.speakSync("Caps Lock Desligado"); }
-            if (e.KeyValue == 33) { VoiceProcedure.speakSync("Inicio do Texto"); }
-            if (e.KeyValue == 34) { VoiceProcedure.speakSync("Fim do Texto"); }
-            if (e.KeyValue == 35) { VoiceProcedure.speakSync("Fim da Linha"); }
-            if (e.KeyValue == 36) { VoiceProcedure.speakSync("Inicio da Linha"); }
+            if (e.KeyValue == (int)Keys.Capital) { if (System.Windows.Forms.Control.IsKeyLocked(System.Windows.Forms.Keys.Capital) == true) { VoiceProcedure.speakSync("Caps Lock Ligado"); } else VoiceProcedure.speakSync("Caps Lock Desligado"); }
+            if (e.KeyValue == (int)Keys.PageUp) { VoiceProcedure.speakSync("Inicio do Texto"); }
+            if (e.KeyValue == (int)Keys.PageDown) { VoiceProcedure.speakSync("Fim do Texto"); }
+            if (e.KeyValue == (int)Keys.End) { VoiceProcedure.speakSync("Fim da Linha"); }
+            if (e.KeyValue == (int)Keys.Home) { VoiceProcedure.speakSync("Inicio da Linha"); }
         }
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {

@@ -188,37 +188,37 @@ namespace GEOMETRICVOICE_1._0.TextEditor
         {
             // KeyDown speaks modifier and navigation keys immediately, because these produce no
             // KeyPress character for RepArquivosWaw to play.
-            if (e.KeyValue == 16) //Shift
+            if (e.KeyValue == (int)Keys.ShiftKey) //Shift
             {
                 VoiceProcedure.speakSync("Shift");
             }
-            if (e.KeyValue == 17) //Control
+            if (e.KeyValue == (int)Keys.ControlKey) //Control
             {
                 VoiceProcedure.speakSync("Control");
             }
-            if (e.KeyValue == 18) //Alt
+            if (e.KeyValue == (int)Keys.Menu) //Alt
             {
                 VoiceProcedure.speakSync("Alt");
             }
             // Page Up (33) and Page Down (34) are announced as start and end of text, while End
             // (35) and Home (36) are announced as end and start of line.
-            if (e.KeyValue == 33)
+            if (e.KeyValue == (int)Keys.PageUp)
             {
                 VoiceProcedure.speakSync("Inicio do Texto");
             }
-            if (e.KeyValue == 34)
+            if (e.KeyValue == (int)Keys.PageDown)
             {
                 VoiceProcedure.speakSync("Fim do Texto");
             }
-            if (e.KeyValue == 35)
+            if (e.KeyValue == (int)Keys.End)
             {
                 VoiceProcedure.speakSync("Fim da Linha");
             }
-            if (e.KeyValue == 36)
+            if (e.KeyValue == (int)Keys.Home)
             {
                 VoiceProcedure.speakSync("Inicio da Linha");
             }
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 VoiceProcedure.speakSync("Escape");
                 // Escape speaks first and then always opens a modal form before returning. Only
@@ -247,11 +247,11 @@ namespace GEOMETRICVOICE_1._0.TextEditor
                 }
             }
 
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Return)
             {
                 VoiceProcedure.speakSync("Linha Nova");
             }
-            if (e.KeyValue == 20)
+            if (e.KeyValue == (int)Keys.Capital)
             {
                 // The announcement reads the Caps Lock state through IsKeyLocked at KeyDown rather
                 // than tracking toggles, so it stays correct even when the state was changed

@@ -75,7 +75,7 @@ namespace GEOMETRICVOICE_1._0.TextEditor
                 }
             }
             // Escape (Escape)
-            if(e.KeyValue == 27)
+            if(e.KeyValue == (int)Keys.Escape)
             {
                 VoiceProcedure.speakSync("Escape");
                 // Escape opens a different modal depending on ParamConfiguration.selectForm. 5
@@ -102,29 +102,29 @@ namespace GEOMETRICVOICE_1._0.TextEditor
 
             }
             // Enter(Enter)
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)Keys.Return)
             {
                 VoiceProcedure.speakSync("Linha Nova");
 
             }
             // shift(Shift)
-            if (e.KeyValue == 16)
+            if (e.KeyValue == (int)Keys.ShiftKey)
             {
                 VoiceProcedure.speakSync("Shift");
 
             }
             // Ctrl(Control)
-            if (e.KeyValue == 17)
+            if (e.KeyValue == (int)Keys.ControlKey)
             {
                 VoiceProcedure.speakSync("Control");
             }
             //(Alt)
-            if (e.KeyValue == 18)
+            if (e.KeyValue == (int)Keys.Menu)
             {
                 VoiceProcedure.speakSync("Alt");
             }
             // Caps Lock(capital)
-            if (e.KeyValue == 20)
+            if (e.KeyValue == (int)Keys.Capital)
             {
                 // Function to check the capslock
                 if (Control.IsKeyLocked(Keys.Capital))
@@ -135,24 +135,24 @@ namespace GEOMETRICVOICE_1._0.TextEditor
                     VoiceProcedure.speakSync("Caps Lock Desligado");
             }
             //Page Up(Prior)
-            if (e.KeyValue == 33)
+            if (e.KeyValue == (int)Keys.PageUp)
             {
                 VoiceProcedure.speakSync("Inicio do Texto");
             }
             // Page Down(Next)
-            if (e.KeyValue == 34)
+            if (e.KeyValue == (int)Keys.PageDown)
             {
                 VoiceProcedure.speakSync("Fim do Texto");
 
             }
             // End(End)
-            if (e.KeyValue == 35)
+            if (e.KeyValue == (int)Keys.End)
             {
                 VoiceProcedure.speakSync("Fim da Linha");
 
             }
             // Start(Home)
-            if (e.KeyValue == 36)
+            if (e.KeyValue == (int)Keys.Home)
             {
                 VoiceProcedure.speakSync("Inicio da Linha");
 

@@ -236,7 +236,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void list1_KeyDown(object sender, KeyEventArgs e)
         {
             // 27 is Escape. It closes the form and calls LineParam.GetOut, as the quit items do.
-            if(e.KeyValue == 27)
+            if(e.KeyValue == (int)Keys.Escape)
             {
                 this.Close();
                 LineParam.GetOut();
@@ -258,7 +258,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
 
             // 112 is F1. It repeats the row 0 help text.
-            if (e.KeyValue == 112) //F1
+            if (e.KeyValue == (int)Keys.F1) //F1
             {
                 VoiceProcedure.speakAsinc("Este menu permite seleção dos valores mínimos e máximos do plano cartessiano.      " + Messages.MESSAGE_MODALINDEXFIRST_MENU_START_VOICE);
 

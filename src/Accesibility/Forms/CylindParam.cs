@@ -263,14 +263,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // KeyValue 27 is Escape. Every input control closes the form and calls
             // LineParam.GetOut in the same way.
-            if (e.KeyValue == 27) { //esc
+            if (e.KeyValue == (int)Keys.Escape) { //esc
                 Close();
                 LineParam.GetOut();
             }
         }
         private void Box0_KeyDown(object sender, KeyEventArgs e)//BW
         {
-            if (e.KeyValue == 27) { //esc
+            if (e.KeyValue == (int)Keys.Escape) { //esc
                 Close();
                 LineParam.GetOut();
             }
@@ -278,28 +278,28 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27) { //esc
+            if (e.KeyValue == (int)Keys.Escape) { //esc
                 Close();
                 LineParam.GetOut();
             }
         }
         private void Box2_KeyDown(object sender, KeyEventArgs e)//RAD
         {
-            if (e.KeyValue == 27) { //esc
+            if (e.KeyValue == (int)Keys.Escape) { //esc
                 Close();
                 LineParam.GetOut();
             }
         }
         private void Box3_KeyDown(object sender, KeyEventArgs e)//CENX
         {
-            if (e.KeyValue == 27) { //esc
+            if (e.KeyValue == (int)Keys.Escape) { //esc
                 Close();
                 LineParam.GetOut();
             }
         }
         private void Box4_KeyDown(object sender, KeyEventArgs e)//CENY
         {
-            if (e.KeyValue == 27) { //esc
+            if (e.KeyValue == (int)Keys.Escape) { //esc
                 Close();
                 LineParam.GetOut();
             }
@@ -335,20 +335,20 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             if (e.KeyCode == Keys.Return){
                 formNavigator();
                 GetText();}
-            else if (e.KeyValue == 112) {//f1
+            else if (e.KeyValue == (int)Keys.F1) {//f1
                 VoiceProcedure.speakAsinc(MenuMessages.Texture_Parameters_List.TEXTURE);}
         }
         private void Box0_KeyUp(object sender, KeyEventArgs e)
         {
-            // 131072 is the Alt modifier value and 66 is the B key, so this branch handles either
-            // of them.
-            if (e.KeyValue == 131072 || e.KeyValue == 66) {
+            // B moves back. KeyValue never holds the Keys.Control modifier flag, so that test
+            // never matches.
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B) {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 // Going back subtracts 2 because formNavigator adds 1 again. For example, from
                 // step 3 the counter drops to 1 and becomes 2, which refocuses Box0. From Box0
                 // (step 2) it drops to 0 and ends at step 1.
                 Variables.TextEdLineConter-=2; formNavigator();}
-            else if (e.KeyValue == 112) {//f1
+            else if (e.KeyValue == (int)Keys.F1) {//f1
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth); }
             else if (e.KeyCode == Keys.Return){ 
                 formNavigator();
@@ -356,10 +356,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         }
         private void Box1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66) {
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B) {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter-=2; formNavigator();}
-            else if (e.KeyValue == 112) {
+            else if (e.KeyValue == (int)Keys.F1) {
                 VoiceProcedure.speakAsinc(MenuMessages.Different.Height); }
             else if (e.KeyCode == Keys.Return){ 
                 formNavigator();
@@ -368,10 +368,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         }
         private void Box2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66) {
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B) {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter-=2; formNavigator();}
-            else if (e.KeyValue == 112) {//f1
+            else if (e.KeyValue == (int)Keys.F1) {//f1
                 VoiceProcedure.speakAsinc(MenuMessages.Radius.RADIUS_VALUE);}
             else if (e.KeyCode == Keys.Return){ 
                 formNavigator();
@@ -380,10 +380,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         }
         private void Box3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66) {
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B) {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter-=2; formNavigator();}
-            else if (e.KeyValue == 112) {//f1
+            else if (e.KeyValue == (int)Keys.F1) {//f1
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);}
             else if (e.KeyCode == Keys.Return){ 
                 formNavigator();
@@ -392,10 +392,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         }
         private void Box4_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66) {
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B) {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter-=2; formNavigator();}
-            else if (e.KeyValue == 112) {//f1
+            else if (e.KeyValue == (int)Keys.F1) {//f1
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);}
             else if (e.KeyCode == Keys.Return){ 
                 // Box4 is the last field, so Return here runs the full check and submits the form

@@ -309,7 +309,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // KeyValue 27 is Escape; the form, the list and each box handle it, so it closes the
             // dialog wherever the focus is.
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -318,7 +318,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void list1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -327,7 +327,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box0_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -336,7 +336,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -345,7 +345,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -354,7 +354,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -363,7 +363,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box4_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -384,7 +384,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 formNavigator();
                 GetText();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Texture_Parameters_List.TEXTURE);
             }
@@ -394,7 +394,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // KeyValue 66 is the B key; either value counts as a request to go back to the
             // previous field.
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 // Going back one step subtracts 2 because formNavigator adds 1: from step 3 the
@@ -402,7 +402,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
@@ -415,13 +415,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Radius.HORIZ_RADIUS_VALUE);
             }
@@ -434,13 +434,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Radius.VECT_RADIUS_VALUE);
             }
@@ -453,13 +453,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
             }
@@ -472,13 +472,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box4_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
             }

@@ -460,7 +460,7 @@ public class ExplorerOptions : Form
 
         }
 
-        else if (e.KeyValue == 112)
+        else if (e.KeyValue == (int)Keys.F1)
         {
             String voice = MenuMessages.Voice_Menus.SetasNEnter;
             VoiceProcedure.speakAsinc(voice);
@@ -596,7 +596,7 @@ public class ExplorerOptions : Form
     private void listBoxItems_KeyDown(object sender, KeyEventArgs e)
     {
         // Key value 27 is Keys.Escape, which closes the menu and returns to the explorer.
-        if (e.KeyValue == 27)
+        if (e.KeyValue == (int)Keys.Escape)
         {
             this.Close();
             FormsControl.showFadeForm();

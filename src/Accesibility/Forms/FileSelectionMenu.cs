@@ -93,7 +93,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         break;
                 }
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Voice_Menus.SetasNEnter);
             }

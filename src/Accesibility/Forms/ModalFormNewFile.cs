@@ -381,7 +381,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
 
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
 
             }
@@ -589,7 +589,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             // Key code 27 is Escape, which closes the prompt and announces the screen being
             // returned to. A rename mode left by a refused name ends here too, or the next new
             // file would be taken for a folder rename.
-            if (e.KeyValue == 27
+            if (e.KeyValue == (int)Keys.Escape
                 )
             {
                 Variables.RenameFoldFlag = Variables.RenameFileFlag = false;

@@ -186,7 +186,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     }
                 }
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Voice_Menus.SetasNEnter);
             }
@@ -332,7 +332,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void listBoxItems_KeyDown(object sender, KeyEventArgs e)
         {
             // Key value 27 is Escape. It closes the same way as the CLOSE menu item.
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 ModalFormNewFile.CloseSettingsMenu();

@@ -294,7 +294,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
         private void Box0_KeyUp(object sender, KeyEventArgs e) {
             // KeyValue 112 is F1, which speaks the input instructions.
             if (e.KeyCode == Keys.Return) { getDataForm(); }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(" Por favor, insira um valor inteiro para número de cópias maior ou igual a um seguido da tecla Enter. ");
             }
@@ -317,7 +317,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
 
         private void Box0_KeyDown(object sender, KeyEventArgs e) {
             // KeyValue 27 is Escape.
-            if (e.KeyValue == 27) GetOut();
+            if (e.KeyValue == (int)Keys.Escape) GetOut();
         }
         private void Box0_KeyPress(object sender, KeyPressEventArgs e) {
             // This blank synchronous utterance interrupts any ongoing speech before the typed key

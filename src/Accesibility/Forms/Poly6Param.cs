@@ -713,7 +713,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void list1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -722,7 +722,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box0_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -731,7 +731,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -740,7 +740,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -749,7 +749,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -758,7 +758,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box4_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -767,7 +767,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box5_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -776,7 +776,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box6_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -785,7 +785,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box7_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -794,7 +794,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box8_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -803,7 +803,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box9_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -812,7 +812,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box10_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -821,7 +821,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box11_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -830,7 +830,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box12_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -882,7 +882,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 formNavigator();
                 GetText();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.Texture_Parameters_List.TEXTURE
@@ -897,7 +897,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box0_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -907,7 +907,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.BorderWidth_Parameters_List.BorderWidth
@@ -926,7 +926,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box1_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -934,7 +934,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -951,7 +951,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box2_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -959,7 +959,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -976,7 +976,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box3_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -984,7 +984,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -1001,7 +1001,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box4_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -1009,7 +1009,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -1032,7 +1032,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box5_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -1040,7 +1040,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -1057,7 +1057,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box6_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -1065,7 +1065,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -1088,7 +1088,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box7_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -1096,7 +1096,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -1113,7 +1113,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box8_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -1121,7 +1121,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -1144,7 +1144,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box9_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -1152,7 +1152,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -1169,7 +1169,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box10_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -1177,7 +1177,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -1200,7 +1200,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box11_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(
                     Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE
@@ -1208,7 +1208,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.
@@ -1225,14 +1225,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box12_KeyUp(object sender, KeyEventArgs e)
         {
             // AltGr+B Key
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 // This step goes back one field like the others, but it plays no spoken notice
                 // first.
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(
                     Config.MenuMessages.

@@ -78,7 +78,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 }
 
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 // 112 is the F1 key code. The arrows-and-Enter help is spoken without waiting, and
                 // the selection is left as it is.
@@ -136,7 +136,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void listBoxItems_KeyDown(object sender, KeyEventArgs e)
         {
             // 27 is the Escape key code. It leaves the menu the same way as the quit shortcuts.
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 this.GetOut();
             }

@@ -361,7 +361,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // KeyValue 27 is Escape. The form closes and LineParam.GetOut runs, the same as the
             // CLOSE and CLOSE_ALT menu shortcuts; each field's KeyDown handler repeats this.
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -370,7 +370,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box0_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -379,7 +379,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -388,7 +388,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -397,7 +397,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -406,7 +406,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box4_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -449,7 +449,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 formNavigator();
                 GetText();
             }
-            else if (e.KeyValue == 112) //F1 Key
+            else if (e.KeyValue == (int)Keys.F1) //F1 Key
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Texture_Parameters_List.TEXTURE);
             }
@@ -457,9 +457,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box0_KeyUp(object sender, KeyEventArgs e)
         {
-            // KeyValue 66 is the B key. 131072 is the Alt modifier flag, so pressing Alt by itself
-            // also moves back.
-            if ((e.KeyValue == 131072) || (e.KeyValue == 66)) //B Key: back to the last textbox without writing a text
+            // B moves back. KeyValue never holds the Keys.Control modifier flag, so that test
+            // never matches.
+            if ((e.KeyValue == (int)Keys.Control) || (e.KeyValue == (int)Keys.B)) //B Key: back to the last textbox without writing a text
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 // Subtracting two and then calling formNavigator, which adds one, moves focus back
@@ -467,7 +467,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112) //F1 Key
+            else if (e.KeyValue == (int)Keys.F1) //F1 Key
             {
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
@@ -483,13 +483,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((e.KeyValue == 131072) || (e.KeyValue == 66)) //B Key: back to the last textbox without writing a text
+            if ((e.KeyValue == (int)Keys.Control) || (e.KeyValue == (int)Keys.B)) //B Key: back to the last textbox without writing a text
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112) //F1 Key
+            else if (e.KeyValue == (int)Keys.F1) //F1 Key
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Different.SIDE);
             }
@@ -503,13 +503,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((e.KeyValue == 131072) || (e.KeyValue == 66)) //B Key: back to the last textbox without writing a text
+            if ((e.KeyValue == (int)Keys.Control) || (e.KeyValue == (int)Keys.B)) //B Key: back to the last textbox without writing a text
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112) //F1 Key
+            else if (e.KeyValue == (int)Keys.F1) //F1 Key
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Different.Z_AXIS_L);
             }
@@ -523,13 +523,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyUp(object sender, KeyEventArgs e)
         {
-            if ((e.KeyValue == 131072) || (e.KeyValue == 66)) //B Key: back to the last textbox without writing a text
+            if ((e.KeyValue == (int)Keys.Control) || (e.KeyValue == (int)Keys.B)) //B Key: back to the last textbox without writing a text
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112) //F1 Key
+            else if (e.KeyValue == (int)Keys.F1) //F1 Key
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
             }
@@ -543,13 +543,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box4_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if ((e.KeyValue == 131072) || (e.KeyValue == 66)) //B Key: back to the last textbox without writing a text
+            if ((e.KeyValue == (int)Keys.Control) || (e.KeyValue == (int)Keys.B)) //B Key: back to the last textbox without writing a text
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112) //F1 Key
+            else if (e.KeyValue == (int)Keys.F1) //F1 Key
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
             }

@@ -356,7 +356,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // Key value 27 (Escape) in any field leaves the whole parameter flow. The same handler
             // is used on every box.
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -365,7 +365,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box0_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -374,7 +374,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -383,7 +383,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -392,7 +392,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -401,7 +401,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box4_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -410,7 +410,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box5_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -448,7 +448,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 formNavigator();
                 GetText();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Texture_Parameters_List.TEXTURE);
             }
@@ -456,7 +456,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box0_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 // Going back subtracts 2 because formNavigator then adds 1, which lands on the
@@ -466,7 +466,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 formNavigator();
             }
 
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(Config.MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
@@ -480,14 +480,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
                 formNavigator();
             }
 
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Different.X_AXIS_L);
             }
@@ -501,14 +501,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
                 formNavigator();
             }
 
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Different.Y_AXIS_L);
             }
@@ -522,14 +522,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
                 formNavigator();
             }
 
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Different.Z_AXIS_L);
             }
@@ -543,14 +543,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box4_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
                 formNavigator();
             }
 
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Positions.POS_X);
             }
@@ -564,14 +564,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box5_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(Config.MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
                 formNavigator();
             }
 
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(Config.MenuMessages.Positions.POS_Y);
             }

@@ -349,7 +349,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // KeyValue 27 is Escape. In every field it closes this form and leaves through
             // LineParam.GetOut.
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -358,7 +358,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box0_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -367,7 +367,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -376,7 +376,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -385,7 +385,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -394,7 +394,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box4_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 LineParam.GetOut();
@@ -440,7 +440,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 formNavigator();
                 GetText();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Texture_Parameters_List.TEXTURE);
             }
@@ -454,7 +454,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // KeyValue 66 is the B key. Together with the other value it requests a return to the
             // previous field.
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 // Stepping back takes 2 off the counter because formNavigator adds 1 again. For
@@ -463,7 +463,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
@@ -476,13 +476,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Different.Height);
             }
@@ -495,13 +495,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Different.X_AXIS_L);
             }
@@ -514,13 +514,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
             }
@@ -533,13 +533,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         
         private void Box4_KeyUp_1(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter -= 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
             }

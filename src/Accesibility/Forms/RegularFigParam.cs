@@ -405,7 +405,7 @@ public class RegularFigParam : Form
     {
         // Key value 27 is Escape. Each field closes the dialog the same way, so Escape works
         // whichever field has focus.
-        if (e.KeyValue == 27)
+        if (e.KeyValue == (int)Keys.Escape)
         {
             this.Close();
             LineParam.GetOut();
@@ -413,7 +413,7 @@ public class RegularFigParam : Form
     }
     private void  Box0_KeyDown(object sender, KeyEventArgs e)
     {
-        if (e.KeyValue == 27)
+        if (e.KeyValue == (int)Keys.Escape)
         {
             this.Close();
             LineParam.GetOut();
@@ -421,7 +421,7 @@ public class RegularFigParam : Form
     }
     private void  Box1_KeyDown(object sender, KeyEventArgs e)
     {
-        if (e.KeyValue == 27)
+        if (e.KeyValue == (int)Keys.Escape)
         {
             this.Close();
             LineParam.GetOut();
@@ -429,7 +429,7 @@ public class RegularFigParam : Form
     }
     private void  Box2_KeyDown(object sender, KeyEventArgs e)
     {
-        if (e.KeyValue == 27)
+        if (e.KeyValue == (int)Keys.Escape)
         {
             this.Close();
             LineParam.GetOut();
@@ -437,7 +437,7 @@ public class RegularFigParam : Form
     }
     private void  Box3_KeyDown(object sender, KeyEventArgs e)
     {
-        if (e.KeyValue == 27)
+        if (e.KeyValue == (int)Keys.Escape)
         {
             this.Close();
             LineParam.GetOut();
@@ -474,7 +474,7 @@ public class RegularFigParam : Form
             formNavigator();
             GetText();
         }
-        else if (e.KeyValue == 112)
+        else if (e.KeyValue == (int)Keys.F1)
         {
             VoiceProcedure.speakAsinc(MenuMessages.Texture_Parameters_List.TEXTURE);
         }
@@ -483,16 +483,16 @@ public class RegularFigParam : Form
     }
     private void  Box0_KeyUp(object sender, KeyEventArgs e)
     {
-        // Ctrl (131072) or the B key steps back one field: subtracting 2 and then adding 1 in
-        // formNavigator gives a net move of -1. For example, from Box1 at 3 the counter goes to 1,
-        // then to 2, which is Box0.
-        if (e.KeyValue == (Int32)131072 || e.KeyValue == 66)
+        // The B key steps back one field (KeyValue never holds the Keys.Control flag):
+        // subtracting 2 and then adding 1 in formNavigator gives a net move of -1. For example,
+        // from Box1 at 3 the counter goes to 1, then to 2, which is Box0.
+        if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
         {
             VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
             Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
             formNavigator();
         }
-        else if (e.KeyValue == 112)
+        else if (e.KeyValue == (int)Keys.F1)
         {
             VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
         }
@@ -505,13 +505,13 @@ public class RegularFigParam : Form
     }
     private void  Box1_KeyUp(object sender, KeyEventArgs e)
     {
-        if (e.KeyValue == (Int32)131072 || e.KeyValue == 66)
+        if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
         {
             VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
             Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
             formNavigator();
         }
-        else if (e.KeyValue == 112)
+        else if (e.KeyValue == (int)Keys.F1)
         {
             VoiceProcedure.speakAsinc(MenuMessages.Different.SIDE);
         }
@@ -523,13 +523,13 @@ public class RegularFigParam : Form
     }
     private void  Box2_KeyUp(object sender, KeyEventArgs e)
     {
-        if (e.KeyValue == (Int32)131072 || e.KeyValue == 66)
+        if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
         {
             VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
             Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
             formNavigator();
         }
-        else if (e.KeyValue == 112)
+        else if (e.KeyValue == (int)Keys.F1)
         {
             VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
         }
@@ -542,13 +542,13 @@ public class RegularFigParam : Form
 
     private void Box3_KeyUp(object sender, KeyEventArgs e)
     {
-        if (e.KeyValue == (Int32)131072 || e.KeyValue == 66)
+        if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)
         {
             VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
             Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
             formNavigator();
         }
-        else if (e.KeyValue == 112)
+        else if (e.KeyValue == (int)Keys.F1)
         {
             VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
         }

@@ -83,7 +83,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                         break;
                 }
             }
-            else if (e.KeyValue == 112) {
+            else if (e.KeyValue == (int)Keys.F1) {
                 VoiceProcedure.speakAsinc(GEOMETRICVOICE_1._0.Config.MenuMessages.Voice_Menus.SetasNEnter);
             }
         }
@@ -138,7 +138,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
         private void listBoxItems_KeyDown(object sender, KeyEventArgs e) {
             // KeyValue 27 is Escape. It closes this form and the settings menu, like the quit
             // shortcuts.
-            if (e.KeyValue == 27) {
+            if (e.KeyValue == (int)Keys.Escape) {
                 Close();
                 ModalFormNewFile.CloseSettingsMenu();
             }

@@ -200,7 +200,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             {
                 // Any non-Enter key with KeyValue 112 replays the arrows-and-Enter hint without
                 // blocking.
-                if (e.KeyValue == 112)
+                if (e.KeyValue == (int)Keys.F1)
                 {
                     VoiceProcedure.speakAsinc(MenuMessages.Voice_Menus.SetasNEnter);
                 }
@@ -249,7 +249,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void listBoxItems_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 GetOut();
             }

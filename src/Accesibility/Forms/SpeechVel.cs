@@ -159,7 +159,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         break;
                 }
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Voice_Menus.SetasNEnter);
             }
@@ -258,7 +258,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // 27 is Escape. Like both quit items, it leaves the whole settings menu without
             // saving.
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 Close();
                 ModalFormNewFile.CloseSettingsMenu();

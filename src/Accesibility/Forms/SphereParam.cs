@@ -276,7 +276,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         {
             // Key value 27 is Escape. It closes the dialog and calls LineParam.GetOut, the same as
             // the CLOSE menu items.
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 this.Close();
                 LineParam.GetOut();
@@ -285,12 +285,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box0_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27) { this.Close(); LineParam.GetOut(); }
+            if (e.KeyValue == (int)Keys.Escape) { this.Close(); LineParam.GetOut(); }
         }
 
         private void Box1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 this.Close(); LineParam.GetOut();
             }
@@ -298,12 +298,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27) { this.Close(); LineParam.GetOut(); }
+            if (e.KeyValue == (int)Keys.Escape) { this.Close(); LineParam.GetOut(); }
         }
 
         private void Box3_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27) { this.Close(); LineParam.GetOut(); }
+            if (e.KeyValue == (int)Keys.Escape) { this.Close(); LineParam.GetOut(); }
         }
 
         private void list1_SelectedIndexChanged(object sender, EventArgs e)
@@ -341,7 +341,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 formNavigator();
                 GetText();
             }
-            else if (e.KeyValue == 112)//se apertar F1, falara o que tem que fazer
+            else if (e.KeyValue == (int)Keys.F1)//se apertar F1, falara o que tem que fazer
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Texture_Parameters_List.TEXTURE);
             }
@@ -352,13 +352,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             // Steps back one field. The counter drops by 2 because formNavigator adds 1 again. For
             // example, from radius (3), 3 − 2 = 1 and then +1 gives 2, the border width box. From
             // the border width box (2), 0 + 1 gives 1, the texture list.
-            if (e.KeyValue == 131072 || e.KeyValue == 66)///BACK. Se teclar BACK, vai voltar um formNavigator
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)///BACK. Se teclar BACK, vai voltar um formNavigator
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.BorderWidth_Parameters_List.BorderWidth);
             }
@@ -372,13 +372,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)///BACK. Se teclar BACK, vai voltar um formNavigator
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)///BACK. Se teclar BACK, vai voltar um formNavigator
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Radius.RADIUS_VALUE);
             }
@@ -392,13 +392,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)///BACK. Se teclar BACK, vai voltar um formNavigator
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)///BACK. Se teclar BACK, vai voltar um formNavigator
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_X);
             }
@@ -412,13 +412,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072 || e.KeyValue == 66)///BACK. Se teclar BACK, vai voltar um formNavigator
+            if (e.KeyValue == (int)Keys.Control || e.KeyValue == (int)Keys.B)///BACK. Se teclar BACK, vai voltar um formNavigator
             {
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
                 Variables.TextEdLineConter = Variables.TextEdLineConter - 2;
                 formNavigator();
             }
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
                 VoiceProcedure.speakAsinc(MenuMessages.Positions.POS_Y);
             }

@@ -340,7 +340,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
 
             // This key on any box closes this form and also calls LineParam.GetOut.
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 this.Close();
                 LineParam.GetOut();
@@ -351,7 +351,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box1_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 this.Close();
 
@@ -361,7 +361,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
         private void Box2_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 27)
+            if (e.KeyValue == (int)Keys.Escape)
             {
                 this.Close();
 
@@ -390,7 +390,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void Box1_KeyUp(object sender, KeyEventArgs e)
         {
 
-            if (e.KeyValue == 112)
+            if (e.KeyValue == (int)Keys.F1)
             {
 
                 VoiceProcedure.speakAsinc(DialogMessages.Title.TIT_VOICE + ", e posteriormente Pressione a Tecla Enter");
@@ -419,7 +419,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void Box2_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072)
+            if (e.KeyValue == (int)Keys.Control)
             {
 
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
@@ -431,7 +431,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             }
 
             // KEY F1
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
 
                 VoiceProcedure.speakAsinc(DialogMessages.Title.XAx_VOICE + ", e posteriormente Pressione a Tecla Enter");
@@ -458,7 +458,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void Box3_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 131072)
+            if (e.KeyValue == (int)Keys.Control)
             {
 
                 VoiceProcedure.speakSync(MenuMessages.GeoFigSelectMenu.BackLastParam_VOICE);
@@ -470,7 +470,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             }
 
             // KEY F1
-            else if (e.KeyValue == 112)
+            else if (e.KeyValue == (int)Keys.F1)
             {
 
                 VoiceProcedure.speakAsinc(DialogMessages.Title.YAx_VOICE + ", e posteriormente Pressione a Tecla Enter");
