@@ -42,10 +42,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility
                 speakAsinc(" ");
                 // The file name is the character's numeric UTF-16 code: 'A' gives "65.wav".
                 // AudiosRoot is concatenated directly, so it must end with a path separator.
-                int aux = letra;
-                string radikfn = aux + "";
-                string pasta = ParamConfiguration.AudiosRoot;
-                player.SoundLocation = pasta + radikfn + ".wav";
+                player.SoundLocation = ParamConfiguration.AudiosRoot + (int)letra + ".wav";
                 // Load throws on a missing or unreadable file. The empty catch then skips the
                 // sound silently.
                 player.Load();

@@ -271,11 +271,11 @@ namespace GEOMETRICVOICE_1._0.Index
             else if (e.KeyCode == Keys.F12) { VoiceProcedure.speakSync("F12"); }
             // With Control held, the key goes to the control handler and the list below is
             // skipped. F5 is spoken above but is not in the list, so it is never passed on.
-            if (e.Control) { AccessTextEditor.initAccessIndexVoiceControl(((System.Windows.Forms.Keys)e.KeyCode).ToString()); }
+            if (e.Control) { AccessTextEditor.initAccessIndexVoiceControl(e.KeyCode.ToString()); }
             else if (e.KeyCode == Keys.F2 || e.KeyCode == Keys.F3 || e.KeyCode == Keys.F4 || e.KeyCode == Keys.F6 || e.KeyCode == Keys.F7 || e.KeyCode == Keys.F8 ||
                     e.KeyCode == Keys.F9 || e.KeyCode == Keys.F11 || e.KeyCode == Keys.F12 || e.KeyCode == Keys.Escape || e.KeyCode == Keys.MediaPlayPause ||
                     e.KeyCode == Keys.MediaNextTrack || e.KeyCode == Keys.MediaPreviousTrack || e.KeyCode == Keys.VolumeDown || e.KeyCode == Keys.VolumeUp ||
-                    e.KeyCode == Keys.VolumeMute || e.KeyCode == Keys.Snapshot || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) { AccessTextEditor.initAccessIndexVoice(((System.Windows.Forms.Keys)e.KeyCode).ToString()); }
+                    e.KeyCode == Keys.VolumeMute || e.KeyCode == Keys.Snapshot || e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) { AccessTextEditor.initAccessIndexVoice(e.KeyCode.ToString()); }
         }
         /// <summary>
         /// KeyPress gives the translated character, unlike KeyCode in KeyUp, so typed letters are

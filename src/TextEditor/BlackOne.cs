@@ -296,7 +296,7 @@ namespace GEOMETRICVOICE_1._0.TextEditor
             // initAccessIndexVoice.
             if (e.Control)
             {
-                AccessTextEditor.initAccessIndexVoiceControl(((Keys)e.KeyCode).ToString());
+                AccessTextEditor.initAccessIndexVoiceControl(e.KeyCode.ToString());
             }
             else if ((e.KeyCode == Keys.F2) || (e.KeyCode == Keys.F3) ||
                 (e.KeyCode == Keys.F4) ||
@@ -309,7 +309,7 @@ namespace GEOMETRICVOICE_1._0.TextEditor
                 (e.KeyCode == Keys.VolumeUp) || (e.KeyCode == Keys.VolumeMute) ||
                 (e.KeyCode == Keys.Snapshot) || (e.KeyCode == Keys.Up) || (e.KeyCode == Keys.Down))
             {
-                AccessTextEditor.initAccessIndexVoice(((Keys)e.KeyCode).ToString());
+                AccessTextEditor.initAccessIndexVoice(e.KeyCode.ToString());
             }
             else if ((letra == false) && (espaco == false) && (numero == false) &&
                 (separador == false) && (simbolo == false) && (e.KeyCode != Keys.Prior) &&
@@ -323,7 +323,7 @@ namespace GEOMETRICVOICE_1._0.TextEditor
                   && (e.KeyValue != 194) && (e.KeyValue != 195) && (e.KeyValue != 196) && (e.KeyValue != 197)
                   && (e.KeyValue != 198) && (e.KeyValue != 199) && (e.KeyValue != 220))
             {
-                AccessTextEditor.initAccessIndexVoice(((Keys)e.KeyCode).ToString());
+                AccessTextEditor.initAccessIndexVoice(e.KeyCode.ToString());
             }
         }
 

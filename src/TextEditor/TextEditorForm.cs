@@ -177,14 +177,14 @@ namespace GEOMETRICVOICE_1._0.TextEditor
             setLineInfo();
             
             // This if identifies the user options to check the voice
-            bool nRes_L = char.IsLetterOrDigit((char)(int)e.KeyCode);
+            bool nRes_L = char.IsLetterOrDigit((char)e.KeyCode);
             // KeyCode is cast straight to a char, so these tests classify the virtual-key code,
             // not the character typed. Letter and digit keys have codes equal to their ASCII
             // capitals and digits, so they pass; OEM keys in the 186–223 range do not.
-            bool nRes_N = char.IsWhiteSpace((char)(int)e.KeyCode);
-            bool nRes_Number = char.IsNumber((char)(int)e.KeyCode);
-            bool nRes_Sepa = char.IsSeparator((char)(int)e.KeyCode);
-            bool nRes_Simb = char.IsSymbol((char)(int)e.KeyCode);
+            bool nRes_N = char.IsWhiteSpace((char)e.KeyCode);
+            bool nRes_Number = char.IsNumber((char)e.KeyCode);
+            bool nRes_Sepa = char.IsSeparator((char)e.KeyCode);
+            bool nRes_Simb = char.IsSymbol((char)e.KeyCode);
 
             // Tab(Tab)
             if (e.KeyCode == Keys.Tab)
