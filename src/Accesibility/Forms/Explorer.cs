@@ -63,12 +63,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             if (e.KeyCode == Keys.Return)
             { 
                
-                int del;
-                string info2,info3,vr;
-                int nn;
+                int lastSeparator;
+                string driveMessage,spokenRoot,parentPath;
+                int parentSeparator;
                 string item;
-                int nt; string vvr;
-                string[] linhas; int nc; string vvr2, vvr3, ofd, bofd; string fnd, ffd;
+                int txtIndex; string fileName;
+                string[] linhas; int itemSeparator; string drivePath, refusal, audiosFolder, configFolder; string manualsFolder, folderPath;
 
                 // Index 0 is always treated as the entry for the level above, so it is never
                 // opened as a file or folder.
@@ -78,33 +78,33 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
                     // FolderRoot normally ends with a backslash, so this finds the trailing one.
                     // Cutting there and searching again finds the parent's separator. For example,
-                    // "C:\Dados\Projetos\" gives del = 17 and vr = "C:\Dados\Projetos". Then nn =
-                    // 8, and the new root is "C:\Dados\".
-                    del = ParamConfiguration.FolderRoot.LastIndexOf("\\");
+                    // "C:\Dados\Projetos\" gives lastSeparator = 17 and parentPath =
+                    // "C:\Dados\Projetos". Then parentSeparator = 8, and the new root is "C:\Dados\".
+                    lastSeparator = ParamConfiguration.FolderRoot.LastIndexOf("\\");
 
                     // FolderRoot is empty while the drive list is shown, so there is no separator
                     // and no level above.
-                    if (del == -1)     // Meu Computador
+                    if (lastSeparator == -1)     // Meu Computador
                     {
                         DirecNumber.Text = " Número de Discos Rígidos é igual a:  " + Variables.DirectoriesNumber;
                         labelDirectory.Text = " Meu Computador, - Não há um directorio superior";
                         labelSetas.Text = "Escolha um Disco Rígido" + MenuMessages.Voice_Menus.SetasNEnter;
-                        info2 = " Não há um directorio superior. Escolha um Disco Rígido" + MenuMessages.Voice_Menus.SetasNEnter;
-                        VoiceProcedure.speakAsinc(info2);
+                        driveMessage = " Não há um directorio superior. Escolha um Disco Rígido" + MenuMessages.Voice_Menus.SetasNEnter;
+                        VoiceProcedure.speakAsinc(driveMessage);
                         Variables.FolderNumber = false;
                     }
                     else              // Arquivo ou diretorio normais
                     {
-                        vr = ParamConfiguration.FolderRoot.Substring(0, del);     // Convoca a pasta superior 
-                        nn = vr.LastIndexOf("\\");
+                        parentPath = ParamConfiguration.FolderRoot.Substring(0, lastSeparator);     // Convoca a pasta superior 
+                        parentSeparator = parentPath.LastIndexOf("\\");
 
-                        // A drive root such as "C:\" gives vr = "C:" with no separator left, so nn
-                        // is -1 and the else branch switches to the drive list.
-                        if (nn != -1)
+                        // A drive root such as "C:\" gives parentPath = "C:" with no separator left,
+                        // so parentSeparator is -1 and the else branch switches to the drive list.
+                        if (parentSeparator != -1)
                         {
                             // The kept backslash preserves the rule that FolderRoot ends with a
                             // separator. The next Enter on index 0 relies on that rule.
-                            Variables.WithOutBackSlash2 = vr.Substring(0, nn + 1);   // + 1 Inclui o BackSlash (\)
+                            Variables.WithOutBackSlash2 = parentPath.Substring(0, parentSeparator + 1);   // + 1 Inclui o BackSlash (\)
 
                             VoiceProcedure.speakSync(" Indo para uma hierquiar mais alta.");
 
@@ -129,21 +129,21 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                             listBoxItems.DataSource = FolderList.getDrivers(ParamConfiguration.FolderRoot);
 
                             // An empty FolderRoot marks the drive level. The next Enter on index 0
-                            // then takes the del == -1 branch.
+                            // then takes the lastSeparator == -1 branch.
                             ParamConfiguration.FolderRoot = "";
 
                             DirecNumber.Text = "Número de Discos Rígidos é igual a:  " + Variables.DirectoriesNumber;
                             labelDirectory.Text = "Meu Computador ";
                             labelSetas.Text = "Escolha um Disco Rígido" + MenuMessages.Voice_Menus.SetasNEnter;
-                            info2 = "Número de Discos Rígidos é igual a:  " + Variables.DirectoriesNumber + "    Escolha um Disco Rígido" + MenuMessages.Voice_Menus.SetasNEnter;
-                            VoiceProcedure.speakAsinc(info2);
+                            driveMessage = "Número de Discos Rígidos é igual a:  " + Variables.DirectoriesNumber + "    Escolha um Disco Rígido" + MenuMessages.Voice_Menus.SetasNEnter;
+                            VoiceProcedure.speakAsinc(driveMessage);
                             Variables.FolderNumber = false;
 
                             if (Variables.DirectoriesNumber == 0)
                             {
-                                info3 = ParamConfiguration.FolderRoot.Replace("\\", "  BackSlash  ");
+                                spokenRoot = ParamConfiguration.FolderRoot.Replace("\\", "  BackSlash  ");
                                 VoiceProcedure.speakAsinc(DirectNumber + Variables.DirectoriesNumber + ", e de arquivos é igual a: " + Variables.FilesNumber + 
-                                    "   " + LabelLocaçao + info3 + "  Pressione a Tecla Enter para ir num directório de Maior Hierarquia");
+                                    "   " + LabelLocaçao + spokenRoot + "  Pressione a Tecla Enter para ir num directório de Maior Hierarquia");
                                 labelSetas.Text = " Pressione a Tecla Enter para ir num directório de Maior Hierarquia";
                                 Variables.FolderNumber = false;
                             }
@@ -162,20 +162,20 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
                         // Any name that contains ".txt" anywhere is opened as a text file, not
                         // only names that end with it. The match is case-sensitive.
-                        nt = item.IndexOf(".txt");
+                        txtIndex = item.IndexOf(".txt");
 
 
 
-                        if (nt != -1)     // Arquivo de texto
+                        if (txtIndex != -1)     // Arquivo de texto
                         {
 
                             MainForm.textEditorForm.newLoadFileTextEditor(ParamConfiguration.FolderRoot, listBoxItems.SelectedItem.ToString());
 
-                            vvr = listBoxItems.SelectedItem.ToString();
+                            fileName = listBoxItems.SelectedItem.ToString();
                             // This drops the last four characters as the extension. For example,
                             // "notas.txt" becomes "notas".
-                            vvr = vvr.Substring(0, vvr.Length - 4);
-                            Variables.Filename = vvr;
+                            fileName = fileName.Substring(0, fileName.Length - 4);
+                            Variables.Filename = fileName;
 
 
                             Variables.Xmin = -10.0;
@@ -224,24 +224,24 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         }
                         else
                         {
-                            nc = item.LastIndexOf("\\");
+                            itemSeparator = item.LastIndexOf("\\");
 
                             // These three folders hold the program's own audio, settings and
                             // manuals, and the user is kept out of them.
-                            ofd = ParamConfiguration.InstallRoot + "\\Áudios\\";
-                            bofd = ParamConfiguration.InstallRoot + "\\Configurações\\";
-                            fnd = ParamConfiguration.InstallRoot + "\\Manuais de Usuário\\";
+                            audiosFolder = ParamConfiguration.InstallRoot + "\\Áudios\\";
+                            configFolder = ParamConfiguration.InstallRoot + "\\Configurações\\";
+                            manualsFolder = ParamConfiguration.InstallRoot + "\\Manuais de Usuário\\";
 
                             // The candidate path gets a trailing backslash so it can match the
                             // protected paths above. The comparison is an exact, case-sensitive
                             // string match.
-                            ffd = ParamConfiguration.FolderRoot + item + "\\";
+                            folderPath = ParamConfiguration.FolderRoot + item + "\\";
 
-                            if (ffd == ofd || ffd == bofd || ffd == fnd)
+                            if (folderPath == audiosFolder || folderPath == configFolder || folderPath == manualsFolder)
                             {
-                                vvr3 = "O acesso não é permitido neste diretório";
-                                labelSetas.Text = vvr3;
-                                VoiceProcedure.speakAsinc(vvr3);
+                                refusal = "O acesso não é permitido neste diretório";
+                                labelSetas.Text = refusal;
+                                VoiceProcedure.speakAsinc(refusal);
                             }
                             else
                             {
@@ -251,7 +251,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 // A name that already ends with a backslash is appended as it
                                 // stands. Either way, FolderRoot keeps exactly one trailing
                                 // separator.
-                                if (nc != item.Length - 1)
+                                if (itemSeparator != item.Length - 1)
                                 {
                                     ParamConfiguration.FolderRoot = ParamConfiguration.FolderRoot + item + "\\";
                                 }
@@ -281,16 +281,16 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     else
                     {
 
-                        vvr2 = listBoxItems.SelectedItem.ToString();
+                        drivePath = listBoxItems.SelectedItem.ToString();
 
-                        VoiceProcedure.speakSync("Entrando à pasta" + vvr2);
+                        VoiceProcedure.speakSync("Entrando à pasta" + drivePath);
 
                         // A drive item such as "D:\" already ends with a separator, so it becomes
                         // the root unchanged.
-                        ParamConfiguration.FolderRoot = vvr2;   // <== directorio o path exemplo: "D://"
+                        ParamConfiguration.FolderRoot = drivePath;   // <== directorio o path exemplo: "D://"
 
 
-                        labelDirectory.Text = vvr2;                     // <== directorio o path exemplo: "D://"
+                        labelDirectory.Text = drivePath;                     // <== directorio o path exemplo: "D://"
 
                         Variables.SpeakInfo = false;
                         ChargeList(); ;
@@ -363,10 +363,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             // spelled out with each backslash read aloud as a word.
             if (Variables.DirectoriesNumber == 0)
             {
-                string info4 = ParamConfiguration.FolderRoot.Replace("\\", "  BackSlash  ");
+                string spokenRoot = ParamConfiguration.FolderRoot.Replace("\\", "  BackSlash  ");
                 VoiceProcedure.speakAsinc(DirectNumber + Variables.DirectoriesNumber + ", e de arquivos é igual a: " + Variables.FilesNumber + 
                     "   " + LabelLocaçao + 
-                    info4 + "  Pressione a Tecla Enter para ir num directório de Maior Hierarquia");
+                    spokenRoot + "  Pressione a Tecla Enter para ir num directório de Maior Hierarquia");
                 labelSetas.Text = "Pressione a Tecla Enter para ir num directório de Maior Hierarquia";
                 Variables.FolderNumber = false;
             }
@@ -389,15 +389,15 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
             // resets it to false.
             if (Variables.SpeakInfo)
             {
-                string info5 = ParamConfiguration.FolderRoot.Replace("\\", "  BackSlash  ");
+                string spokenRoot = ParamConfiguration.FolderRoot.Replace("\\", "  BackSlash  ");
 
-                string info6 = (DirectNumber + Variables.DirectoriesNumber + ", e de arquivos é igual a: " + Variables.FilesNumber + "   " + LabelLocaçao + info5 + "  " + LabelSet);
+                string spokenText = (DirectNumber + Variables.DirectoriesNumber + ", e de arquivos é igual a: " + Variables.FilesNumber + "   " + LabelLocaçao + spokenRoot + "  " + LabelSet);
 
                 labelDirectory.Text = ParamConfiguration.FolderRoot;
 
                 labelSetas.Text = LabelSet;
 
-                VoiceProcedure.speakAsinc(info6);
+                VoiceProcedure.speakAsinc(spokenText);
 
                 Variables.FolderNumber = false;
 
@@ -413,11 +413,11 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                 }
                 else  
                 {
-                    string infox = (DirectNumber + Variables.DirectoriesNumber + ", e de arquivos é igual a: " + Variables.FilesNumber + "   " + LabelSet);
+                    string spokenText = (DirectNumber + Variables.DirectoriesNumber + ", e de arquivos é igual a: " + Variables.FilesNumber + "   " + LabelSet);
 
                     labelSetas.Text = LabelSet;
 
-                    VoiceProcedure.speakAsinc(infox);
+                    VoiceProcedure.speakAsinc(spokenText);
                     
                     Variables.FolderNumber = false;
                 }
@@ -512,9 +512,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         /// </summary>
         private void cURRENTDIRECTORYToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string dvbn = ParamConfiguration.FolderRoot.Replace("\\", "  BackSlash  ");
+            string spokenRoot = ParamConfiguration.FolderRoot.Replace("\\", "  BackSlash  ");
 
-            VoiceProcedure.speakAsinc(LabelLocaçao + dvbn + "   " + LabelSet);
+            VoiceProcedure.speakAsinc(LabelLocaçao + spokenRoot + "   " + LabelSet);
         }
 
         /// <summary>
