@@ -330,13 +330,13 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Polígono Irregular de Três Lados, com Textura " + Variables.FigText +
+                        string lineDescription = "Polígono Irregular de Três Lados, com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Vértice 1 no eixo X igual a "
                         + Variables.VexX1 + ", Vértice 1 no eixo Y igual a " + Variables.VexY1 + ", Vértice 2 no eixo X igual a "
                         + Variables.VexX2 + ", Vértice 2 no eixo Y igual a " + Variables.VexY2 + ", Vértice 3 no eixo X igual a "
                         + Variables.VexX3 + ", Vértice 3 no eixo Y igual a " + Variables.VexY3 + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Pol4
@@ -359,14 +359,14 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Polígono Irregular de Quatro Lados, com Textura " + Variables.FigText +
+                        string lineDescription = "Polígono Irregular de Quatro Lados, com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Vértice 1 no eixo X igual a "
                         + Variables.VexX1 + ", Vértice 1 no eixo Y igual a " + Variables.VexY1 + ", Vértice 2 no eixo X igual a "
                         + Variables.VexX2 + ", Vértice 2 no eixo Y igual a " + Variables.VexY2 + ", Vértice 3 no eixo X igual a "
                         + Variables.VexX3 + ", Vértice 3 no eixo Y igual a " + Variables.VexY3 + ", Vértice 4 no eixo X igual a "
                         + Variables.VexX4 + ", e Vértice 4 no eixo Y igual a " + Variables.VexY4 + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Pol5
@@ -391,7 +391,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Polígono Irregular de Cinco Lados, com Textura " + Variables.FigText +
+                        string lineDescription = "Polígono Irregular de Cinco Lados, com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Vértice 1 no eixo X igual a "
                         + Variables.VexX1 + ", Vértice 1 no eixo Y igual a " + Variables.VexY1 + ", Vértice 2 no eixo X igual a "
                         + Variables.VexX2 + ", Vértice 2 no eixo Y igual a " + Variables.VexY2 + ", Vértice 3 no eixo X igual a "
@@ -399,7 +399,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         + Variables.VexX4 + ", Vértice 4 no eixo Y igual a " + Variables.VexY4 + ", Vértice 5 no eixo X igual a "
                         + Variables.VexX5 + ", e Vértice 5 no eixo Y igual a " + Variables.VexY5 + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Pol6
@@ -426,7 +426,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Polígono Irregular de Seis Lados, com Textura " + Variables.FigText +
+                        string lineDescription = "Polígono Irregular de Seis Lados, com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Vértice 1 no eixo X igual a "
                         + Variables.VexX1 + ", Vértice 1 no eixo Y igual a " + Variables.VexY1 + ", Vértice 2 no eixo X igual a "
                         + Variables.VexX2 + ", Vértice 2 no eixo Y igual a " + Variables.VexY2 + ", Vértice 3 no eixo X igual a "
@@ -435,7 +435,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         + Variables.VexX5 + ", Vértice 5 no eixo Y igual a " + Variables.VexY5 + ", Vértice 6 no eixo X igual a "
                         + Variables.VexX6 + ", e Vértice 6 no eixo Y igual a " + Variables.VexY6 + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Line
@@ -452,12 +452,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         Variables.VexX2 = Double.Parse(Variables.GeoParametersSplit[4]);
                         Variables.VexY2 = Double.Parse(Variables.GeoParametersSplit[5]);
                         TextureCodif();
-                        string lwt = "Linha com Textura " + Variables.FigText + ", Largura de Linha igual a "
+                        string lineDescription = "Linha com Textura " + Variables.FigText + ", Largura de Linha igual a "
                         + Variables.BorderWidth + ", Vértice 1 no eixo X igual a " + Variables.VexX1
                         + ", Vértice 1 no eixo Y igual a " + Variables.VexY1 + ", Vértice 2 no eixo X igual a "
                         + Variables.VexX2 + ", e Vértice 2 no eixo Y igual a " + Variables.VexY2 + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // TRIANGLE
@@ -476,12 +476,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Triângulo Equilátero com Textura " + Variables.FigText +
+                        string lineDescription = "Triângulo Equilátero com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // SQUARE
@@ -498,12 +498,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Quadrado com Textura " + Variables.FigText +
+                        string lineDescription = "Quadrado com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
 
                 }
@@ -525,12 +525,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
 
 
-                        string lwt = "Circunferência com Textura " + Variables.FigText +
+                        string lineDescription = "Circunferência com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Radio igual a "
                         + Variables.Radius + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Ellipse
@@ -549,12 +549,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Elipse com Textura " + Variables.FigText +
+                        string lineDescription = "Elipse com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Radio Horizontal igual a "
                         + Variables.HRad + ", Radio Vertical igual a " + Variables.VRad + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Rhombus
@@ -571,12 +571,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Losango com Textura " + Variables.FigText +
+                        string lineDescription = "Losango com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Pentagon
@@ -593,12 +593,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Pentágono com Textura " + Variables.FigText +
+                        string lineDescription = "Pentágono com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Hexagon
@@ -615,11 +615,11 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Hexágono com Textura " + Variables.FigText + ", Largura de Linha igual a "
+                        string lineDescription = "Hexágono com Textura " + Variables.FigText + ", Largura de Linha igual a "
                         + Variables.BorderWidth + ", Lado igual a " + Variables.SideValue + ", Centro em X igual a "
                         + Variables.CenX + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Heptagon
@@ -636,12 +636,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Heptágono com Textura " + Variables.FigText +
+                        string lineDescription = "Heptágono com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Octagon
@@ -658,12 +658,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Octógono com Textura " + Variables.FigText +
+                        string lineDescription = "Octógono com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Enneagon
@@ -682,12 +682,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
 
 
-                        string lwt = "Eneágono com Textura " + Variables.FigText +
+                        string lineDescription = "Eneágono com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Decagon
@@ -704,12 +704,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Decágono com Textura " + Variables.FigText +
+                        string lineDescription = "Decágono com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Dodecagon
@@ -726,12 +726,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Dodecágono com Textura " + Variables.FigText +
+                        string lineDescription = "Dodecágono com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Cube
@@ -748,11 +748,11 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Cubo com Textura " + Variables.FigText + ", Largura de Linha igual a "
+                        string lineDescription = "Cubo com Textura " + Variables.FigText + ", Largura de Linha igual a "
                         + Variables.BorderWidth + ", Lado igual a " + Variables.SideValue + ", Centro em X igual a "
                         + Variables.CenX + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // pyramid
@@ -771,12 +771,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Pirâmide com Textura " + Variables.FigText +
+                        string lineDescription = "Pirâmide com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Altura igual a " + Variables.Height
                         + ", Comprimento no eixo X igual a " + Variables.X + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // RPrims
@@ -797,12 +797,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Prisma Rectangular com Textura " + Variables.FigText +
+                        string lineDescription = "Prisma Rectangular com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Comprimento no eixo X igual a "
                         + Variables.X + ", Comprimento no eixo Y igual a " + Variables.Y + ", Comprimento no eixo Z igual a "
                         + Variables.Z + ", Centro em X igual a " + Variables.CenX + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // TPrims
@@ -821,12 +821,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Prisma Triangular com Textura " + Variables.FigText +
+                        string lineDescription = "Prisma Triangular com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Comprimento no eixo X igual a "
                         + Variables.X + ", Comprimento no eixo Y igual a " + Variables.Y + ", Comprimento no eixo Z igual a "
                         + Variables.Z + ", Centro em X igual a " + Variables.CenX + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // PPrims
@@ -848,12 +848,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
 
 
-                        string lwt = "Prisma Pentagonal com Textura " + Variables.FigText +
+                        string lineDescription = "Prisma Pentagonal com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Comprimento no eixo Z igual a " + Variables.Z + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // HPrims
@@ -871,12 +871,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Prisma Hexagonal com Textura " + Variables.FigText +
+                        string lineDescription = "Prisma Hexagonal com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Lado igual a "
                         + Variables.SideValue + ", Comprimento no eixo Z igual a " + Variables.Z + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Cone
@@ -894,12 +894,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         Variables.CenY = Double.Parse(Variables.GeoParametersSplit[5]);
                         TextureCodif();
 
-                        string lwt = "Cone com Textura " + Variables.FigText +
+                        string lineDescription = "Cone com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Altura igual a " + Variables.Height
                         + ", Radio igual a " + Variables.Radius + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Cylinder
@@ -917,12 +917,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                         TextureCodif();
 
 
-                        string lwt = "Cilindro com Textura " + Variables.FigText +
+                        string lineDescription = "Cilindro com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Altura igual a " + Variables.Height
                         + ", Radio igual a " + Variables.Radius + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // sphere
@@ -940,12 +940,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
 
 
 
-                        string lwt = "Esfera com Textura " + Variables.FigText +
+                        string lineDescription = "Esfera com Textura " + Variables.FigText +
                         ", Largura de Linha igual a " + Variables.BorderWidth + ", Radio igual a "
                         + Variables.Radius + ", Centro em X igual a " + Variables.CenX
                         + ", e Centro em Y igual a " + Variables.CenY + "";
 
-                        InfoBoxTextSpeak(lwt);
+                        InfoBoxTextSpeak(lineDescription);
                     }
                 }
                 // Title
@@ -965,8 +965,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     }
                     else if (Variables.Title.Length <= 25)
                     {
-                        string lwt = "Título da Função renomeado como: " + Variables.Title;
-                        InfoBoxTextSpeak(lwt);
+                        string lineDescription = "Título da Função renomeado como: " + Variables.Title;
+                        InfoBoxTextSpeak(lineDescription);
                     }
                     else
                     {
@@ -992,8 +992,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     }
                     else if (Variables.Xlabel.Length <= 20)
                     {
-                        string lwt = GEOMETRICVOICE_1._0.Config.DialogMessages.DifferOptionDg.X_NAME + Variables.Xlabel;
-                        InfoBoxTextSpeak(lwt);
+                        string lineDescription = GEOMETRICVOICE_1._0.Config.DialogMessages.DifferOptionDg.X_NAME + Variables.Xlabel;
+                        InfoBoxTextSpeak(lineDescription);
                     }
                     else
                     {
@@ -1016,8 +1016,8 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                     }
                     else if (Variables.Ylabel.Length <= 7)
                     {
-                        string lwt = GEOMETRICVOICE_1._0.Config.DialogMessages.DifferOptionDg.Y_NAME + Variables.Ylabel;
-                        InfoBoxTextSpeak(lwt);
+                        string lineDescription = GEOMETRICVOICE_1._0.Config.DialogMessages.DifferOptionDg.Y_NAME + Variables.Ylabel;
+                        InfoBoxTextSpeak(lineDescription);
                     }
                     else
                     {
@@ -1041,10 +1041,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                             Variables.Xmax = Double.Parse(Variables.GeoParametersSplit[1]);
                             Variables.Ymin = Double.Parse(Variables.GeoParametersSplit[2]);
                             Variables.Ymax = Double.Parse(Variables.GeoParametersSplit[3]);
-                            string lwt = "Valor Mínimo do Eixo X igual a " + Variables.Xmin + ", Valor Máximo do Eixo X igual a " + Variables.Xmax
+                            string lineDescription = "Valor Mínimo do Eixo X igual a " + Variables.Xmin + ", Valor Máximo do Eixo X igual a " + Variables.Xmax
                             + ", Valor Mínimo do Eixo Y igual a " + Variables.Ymin + ", e Valor Máximo do Eixo Y igual a " + Variables.Ymax + "";
 
-                            InfoBoxTextSpeak(lwt);
+                            InfoBoxTextSpeak(lineDescription);
                         }
                     }
                 }
