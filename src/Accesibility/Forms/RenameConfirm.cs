@@ -145,16 +145,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
         }
 
         private void SaveFileMenu_Shown(object sender, System.EventArgs e) {
-            if (Variables.RenameFoldFlag)
-            {
-                VoiceProcedure.speakAsinc("Já existe uma pasta com o nome: "
-                + Variables.Rename + "   no directório: " + ParamConfiguration.FolderRoot +
-                ".  Tem certeza de Sobrescrever essa pasta?  "
-                + GEOMETRICVOICE_1._0.Config.MenuMessages.ArrowKeys);
-                return;
-            }
+            // The same name and folder as preShown's label.
             VoiceProcedure.speakAsinc("Já existe uma pasta com o nome: "
-            + Variables.SelectedItem + "   no directório: " + Variables.PasteSelectIndex +
+            + (Variables.RenameFoldFlag ? Variables.Rename : Variables.SelectedItem) + "   no directório: "
+            + (Variables.RenameFoldFlag ? ParamConfiguration.FolderRoot : Variables.PasteSelectIndex) +
             ".  Tem certeza de Sobrescrever essa pasta?  "
             + GEOMETRICVOICE_1._0.Config.MenuMessages.ArrowKeys);
         }
