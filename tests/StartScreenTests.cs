@@ -194,6 +194,34 @@ namespace GEOMETRICVOICE.Tests
             Assert.True(Directory.Exists(work));
         }
 
+        // A folder name taken by a file: the creation and the rename say they could not, and the
+        // prompt or the explorer stays.
+        [Fact]
+        public void NewFolderOrRenameOnAFileNameSaysItCouldNot()
+        {
+            File.WriteAllText(T("T5arq.txt"), "");
+            Directory.CreateDirectory(T("T5rdir"));
+            Post(MainForm.indexFirst, "accessToolStripMenuItem_Click", EventArgs.Empty);
+            app.WaitFor(() => MainForm.modalFormIndexFirst.Visible, 15);
+            Choose(MainForm.modalFormIndexFirst.listBoxItems, 2);
+            Key(MainForm.modalFormIndexFirst, "listBoxItems_KeyUp", Keys.Return);
+            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
+            app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = "T5arq.txt");
+            Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
+            Heard("Não foi possível criar a pasta nova");
+            Assert.True(app.Run(() => MainForm.modalFormNewFile.Visible));
+            Key(MainForm.modalFormNewFile, "TextBoxFileName_KeyDown", Keys.Escape);
+            Settle();
+            OpenExplorer();
+            Option("T5rdir", 3);
+            Name("T5arq.txt");
+            Heard("Não foi possível renomear a pasta");
+            Heard("Voltando ao Explorador");
+            Assert.True(Directory.Exists(T("T5rdir")));
+            Assert.True(app.Run(() => MainForm.explorer.Visible));
+            CloseExplorer();
+        }
+
         // ---- 4. open a file ----
         [Fact]
         public void OpenFileListsGoesUpNoHigherThanTrabalhoEntersFoldersAndOpensAFile()

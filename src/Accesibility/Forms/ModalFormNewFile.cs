@@ -104,7 +104,7 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 Variables.RenameFoldFlag = false;
                             }
                         }
-                        catch (InvalidCastException)
+                        catch (Exception)
                         {
                             string speakText = " Não foi possível criar a pasta nova ";
 
@@ -237,9 +237,16 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 else
                                 {
                                     // Directory.Move throws if the source is missing or the
-                                    // destination already exists. No handler here catches that
-                                    // exception.
-                                    Directory.Move(Variables.sourceDirectory, Variables.destinationDirectory);
+                                    // name is taken by a file or cannot be written; the explorer
+                                    // then stays with the folder as it was.
+                                    try { Directory.Move(Variables.sourceDirectory, Variables.destinationDirectory); }
+                                    catch (Exception)
+                                    {
+                                        VoiceProcedure.speakSync(" Não foi possível renomear a pasta ");
+                                        ParamConfiguration.selectModalForm = 0;
+                                        VoiceProcedure.speakSync(MenuMessages.Back.BACKING_EXPLORER_VOICE);
+                                        return;
+                                    }
                                     VoiceProcedure.speakSync(@"Pasta   " + Variables.CopySelectIndex + @"   renomeada como: " + Variables.Rename);
                                     Close();
                                     // Clearing the selection and rebinding the list afterwards
@@ -587,12 +594,12 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
         private void TextBoxFileName_KeyDown(object sender, KeyEventArgs e)
         {
             // Key code 27 is Escape, which closes the prompt and announces the screen being
-            // returned to. A rename mode left by a refused name ends here too, or the next new
-            // file would be taken for a folder rename.
+            // returned to. A new-folder or rename mode ends here too, or the next rename would
+            // make a folder, or the next new file would be taken for a folder rename.
             if (e.KeyValue == (int)Keys.Escape
                 )
             {
-                Variables.RenameFoldFlag = Variables.RenameFileFlag = false;
+                Variables.CreateFoldFlag = Variables.RenameFoldFlag = Variables.RenameFileFlag = false;
                 Close();
                 CloseSettingsMenu();
             }
