@@ -324,6 +324,31 @@ namespace GEOMETRICVOICE.Tests
             CloseExplorer();
         }
 
+        // An import under another name that Arquivos_Recebidos already holds is asked again, not
+        // merged into that folder.
+        [Fact]
+        public void ExplorerImportWithAnotherNameTakenInArquivosRecebidosAsksAgain()
+        {
+            Directory.CreateDirectory(T("T5imp"));
+            File.WriteAllText(T("T5imp/a.txt"), "a");
+            Directory.CreateDirectory(T("Arquivos_Recebidos/T5imp"));
+            Directory.CreateDirectory(T("Arquivos_Recebidos/T5outra"));
+            OpenExplorer();
+            Option("T5imp", 5);
+            Overwrite(1);
+            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
+            app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = "T5outra");
+            Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
+            Heard("Já existe uma pasta com o nome  T5outra");
+            Assert.False(File.Exists(T("Arquivos_Recebidos/T5outra/a.txt")));
+            // Asked again: the handler has ended and the prompt is shown anew.
+            app.Run(() => { });
+            app.WaitFor(() => !Variables.StopShowNewName && MainForm.modalFormNewFile.Visible, 15);
+            Name("T5nova");
+            Assert.True(File.Exists(T("Arquivos_Recebidos/T5nova/a.txt")));
+            CloseExplorer();
+        }
+
         [Theory]
         [InlineData("T5ren.txt", "T5ren2", "T5ren2.txt")]
         [InlineData("T5rdir", "T5rdir2", "T5rdir2")]

@@ -171,8 +171,10 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms
                                 Variables.sourceDirectory = ParamConfiguration.FolderRoot + Variables.RenameFolder + @"\";
                                 // The destination is a subfolder named by the user inside the
                                 // folder chosen by PasteSelectIndex, for example FolderRoot +
-                                // "Aulas\" + "Copia\".
+                                // "Aulas\" + "Copia\"; an import goes to Arquivos_Recebidos, as
+                                // targetPath below.
                                 Variables.destinationDirectory = ParamConfiguration.FolderRoot + Variables.PasteSelectIndex + @"\" + Variables.Rename + @"\";
+                                if (Variables.ImportFlag == "true" || Variables.FromImport) Variables.destinationDirectory = ParamConfiguration.TrabalhoRoot + @"Arquivos_Recebidos\" + Variables.Rename + @"\";
                                 if (Directory.Exists(Variables.destinationDirectory))
                                 {
                                     string speakText = " Já existe uma pasta com o nome  " + Variables.Rename + "   na pasta: " + Variables.RenameFolder + "  .  Por favor, insira um outro nome. ";
