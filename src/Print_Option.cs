@@ -18,14 +18,14 @@ namespace GEOMETRICVOICE_1._0
 
 
             // Order matters here. Axis values are cleared and the print styling is applied before
-            // printing, and the screen styling is restored afterwards. ForPrintSettings replaces
-            // the titles with encoded text, and ForBackDesign decodes them again.
+            // printing, and the screen styling is restored afterwards. ForPrintSettings gives the
+            // chart encoded titles, and ForBackDesign puts the user's text back.
             ClearInitialAxisValues();
-            ForPrintSettings();
+            bool valid = ForPrintSettings();
             // Copies is set just before printing, on every call, so the current NumberCopies value
             // is always used.
             MainForm.textEditorForm.chart1.Printing.PrintDocument.PrinterSettings.Copies = Variables.NumberCopies;
-            MainForm.textEditorForm.chart1.Printing.Print(chart1);
+            if (valid) MainForm.textEditorForm.chart1.Printing.Print(chart1);
             ForBackDesign();
         }
         public static void Print_Preview()
@@ -34,11 +34,11 @@ namespace GEOMETRICVOICE_1._0
 
             ClearInitialAxisValues();
             
-            ForPrintSettings();
+            bool valid = ForPrintSettings();
 
             // PrintPreview shows the preview dialog, so the restore and the voice messages below
             // follow after it.
-            MainForm.textEditorForm.chart1.Printing.PrintPreview();
+            if (valid) MainForm.textEditorForm.chart1.Printing.PrintPreview();
             ForBackDesign();
 
             // This runs after ForBackDesign has cleared the custom labels, so the screen axis
@@ -59,14 +59,15 @@ namespace GEOMETRICVOICE_1._0
                 VoiceProcedure.speakSync(GEOMETRICVOICE_1._0.Config.MenuMessages.Back.PRINT_GEO_FIG);
             }
         }
-        static void ForPrintSettings()
+        static bool ForPrintSettings()
         {
 
             // The printer chosen in Settings, which a process's PrinterSettings would not see once
-            // it had read the default. If the printer settings are invalid, none of the print
-            // styling is applied, but the callers still go on to print and then restore the
-            // screen styling.
-            MainForm.textEditorForm.chart1.Printing.PrintDocument.PrinterSettings.PrinterName = ParamConfiguration.Printer;
+            // it had read the default; a name that is not installed is not set (Mono throws on
+            // it), and the document keeps its printer. If the printer settings are invalid, none of the print styling
+            // is applied, and the callers do not print but still restore the screen styling.
+            foreach (string installed in PrinterSettings.InstalledPrinters)
+                if (installed == ParamConfiguration.Printer) MainForm.textEditorForm.chart1.Printing.PrintDocument.PrinterSettings.PrinterName = installed;
             if (MainForm.textEditorForm.chart1.Printing.PrintDocument.PrinterSettings.IsValid)
             {
 
@@ -86,15 +87,11 @@ namespace GEOMETRICVOICE_1._0
                 MainForm.textEditorForm.chart1.ChartAreas[0].BackColor = Color.White;
    
                 MainForm.textEditorForm.chart1.Titles.Clear();
-                // The converted text is stored back into Variables.Title. ForBackDesign later
-                // decodes that stored value, so the print step and the restore step must always
-                // run as a pair.
-                Variables.Title = DiacritToSimbols(Variables.Title);
-                MainForm.textEditorForm.chart1.Titles.Add(new Title(Variables.Title, Docking.Top, new Font(Variables.PrintTitleFont, Variables.Font_Value, FontStyle.Regular, GraphicsUnit.Point, 0), Variables.WindowDesignColor));
+                // The converted text goes to the chart only; Variables.Title keeps the user's
+                // text, which ForBackDesign puts back on the screen.
+                MainForm.textEditorForm.chart1.Titles.Add(new Title(DiacritToSimbols(Variables.Title), Docking.Top, new Font(Variables.PrintTitleFont, Variables.Font_Value, FontStyle.Regular, GraphicsUnit.Point, 0), Variables.WindowDesignColor));
 
-               Variables.Xlabel = DiacritToSimbols(Variables.Xlabel);
-         
-                MainForm.textEditorForm.chart1.ChartAreas[0].AxisX.Title = Variables.Xlabel;
+                MainForm.textEditorForm.chart1.ChartAreas[0].AxisX.Title = DiacritToSimbols(Variables.Xlabel);
                 // The quoted '#' is a literal prefix followed by the integer value, so a tick at 5
                 // prints as "#5". ForBackDesign switches this back to "N0".
                 MainForm.textEditorForm.chart1.ChartAreas[0].AxisX.LabelStyle.Format = "'#'0";
@@ -176,8 +173,7 @@ namespace GEOMETRICVOICE_1._0
                 }
                 //#############Current Printed Y-Axis Texts############################################
 
-                Variables.Ylabel = DiacritToSimbols(Variables.Ylabel);
-                MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.Title = Variables.Ylabel;
+                MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.Title = DiacritToSimbols(Variables.Ylabel);
 
                 MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.LabelStyle.Format = "'#'0";
                 MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.LabelStyle.Font = new Font(Variables.PrintNumLabelsFont, Variables.Font_Value, FontStyle.Regular);
@@ -236,7 +232,7 @@ namespace GEOMETRICVOICE_1._0
 
                 if (Variables.Xmin == -100)
                 {
-                    YLABEL10();
+                    YLABEL50();
                     MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.CustomLabels.Add(-101, 1, FiveRange[0]);
                     MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.CustomLabels.Add(-51, 1, FiveRange[1]);
                     MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.CustomLabels.Add(-1, 1, FiveRange[2]);
@@ -244,10 +240,12 @@ namespace GEOMETRICVOICE_1._0
                     MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.CustomLabels.Add(99, 1, FiveRange[4]);
 
                 }
+                return true;
             }
             else
             {
                 MessageBox.Show("Printer is not valid");
+                return false;
             }
         }
 
@@ -341,7 +339,7 @@ namespace GEOMETRICVOICE_1._0
 
         /// <summary>
         /// Restores the on-screen design: white foreground and axes on a black chart background. It
-        /// also decodes the title and labels and removes the print-only custom labels from both
+        /// also puts back the user's title and labels and removes the print-only custom labels from both
         /// axes.
         /// </summary>
         static void ForBackDesign()
@@ -352,12 +350,9 @@ namespace GEOMETRICVOICE_1._0
             // switches back to black.
             MainForm.textEditorForm.chart1.ChartAreas[0].BackColor = Color.White;
          
-            
-            Variables.Title = SimbolsToDiacrit(Variables.Title);
             MainForm.textEditorForm.chart1.Titles.Clear();
             MainForm.textEditorForm.chart1.Titles.Add(new Title(Variables.Title, Docking.Top, new Font(Variables.ShowTitleFont, Variables.Font_Value, FontStyle.Regular, GraphicsUnit.Point, 0), Color.White));
 
-            Variables.Xlabel = SimbolsToDiacrit(Variables.Xlabel);
             MainForm.textEditorForm.chart1.ChartAreas[0].AxisX.Title = Variables.Xlabel;
 
             MainForm.textEditorForm.chart1.ChartAreas[0].AxisX.LabelStyle.Format = "N0";
@@ -375,7 +370,6 @@ namespace GEOMETRICVOICE_1._0
             // print, because ForPrintSettings only ever adds labels.
             MainForm.textEditorForm.chart1.ChartAreas[0].AxisX.CustomLabels.Clear();
         
-            Variables.Ylabel = SimbolsToDiacrit(Variables.Ylabel);
             MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.Title = Variables.Ylabel;
             
             MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.LabelStyle.Format = "N0";

@@ -191,6 +191,27 @@ namespace GEOMETRICVOICE.Tests
             }
         }
 
+        // A printer named in the settings that is no longer installed leaves the document's own.
+        [Theory]
+        [InlineData("circ(1,1,5,0,0);", true, 1)]
+        [InlineData("Ola", false, 2)]
+        public void PrintsOnItsOwnPrinterWhenTheChosenOneIsGone(string text, bool figure, int item)
+        {
+            int done = Completed("PDF") + Completed("PDF2");
+            ParamConfiguration.Printer = "T5removida";
+            try
+            {
+                Print(text, figure, () =>
+                {
+                    Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, item);
+                    if (figure) Choose(MainForm.printFigGeoMenu, MainForm.printFigGeoMenu.listBoxItems, 1);
+                    Copies("1");
+                });
+                app.WaitFor(() => Completed("PDF") + Completed("PDF2") > done, 60);
+            }
+            finally { ParamConfiguration.Printer = "PDF"; }
+        }
+
         [Theory]
         [InlineData("0")]
         [InlineData("ab")]
@@ -219,19 +240,26 @@ namespace GEOMETRICVOICE.Tests
         [Fact]
         public void PreviewShowsThePageAndComesBackToTheFigureMenu()
         {
-            Print("circ(1,1,5,0,0);", true, () =>
+            // A later compile without axis() keeps Xmin, so the ±10 range is put back after.
+            try { Print("axis(-100,100,-50,50);\ntitle(Figura 12, a=b);\ncirc(1,1,5,0,0);", true, () =>
             {
+                string title = Variables.Title;
                 Choose(MainForm.printMenu, MainForm.printMenu.listBoxItems, 1);
                 Choose(MainForm.printFigGeoMenu, MainForm.printFigGeoMenu.listBoxItems, 3);
                 app.WaitFor(() => Application.OpenForms.OfType<PrintPreviewDialog>().Any(f => f.Visible), 20);
+                // The page's Y axis runs from -50 to 50, each label in the Braille number code.
+                Assert.Equal(new[] { "-#ej", "-#be", "#j", "#be", "#ej" }, app.Run(() => MainForm.textEditorForm.chart1.ChartAreas[0].AxisY.CustomLabels.Select(l => l.Text).ToArray()));
                 app.Run(() => Application.OpenForms.OfType<PrintPreviewDialog>().First().Close());
                 app.WaitFor(() => !Application.OpenForms.OfType<PrintPreviewDialog>().Any() && app.Spoken.Contains(MenuMessages.Back.PRINT_GEO_FIG), 20);
                 Assert.Contains(MenuMessages.Print.P_PREVIEW_CLOSED_VOICE, app.Spoken);
                 Assert.Contains(MenuMessages.Back.PRINT_GEO_FIG, app.Spoken);
                 Assert.True(app.Run(() => MainForm.printFigGeoMenu.Visible));
+                // The title with digits and signs is back on the screen as written.
+                Assert.Equal(title, app.Run(() => MainForm.textEditorForm.chart1.Titles.Single().Text));
                 // Escape leaves for the editor.
                 app.Run(() => Handler(MainForm.printFigGeoMenu, "listBoxItems_KeyDown", new KeyEventArgs(Keys.Escape)));
-            });
+            }); }
+            finally { Variables.Xmin = -10; }
         }
     }
 }
