@@ -59,15 +59,22 @@ namespace GEOMETRICVOICE_1._0
                 VoiceProcedure.speakSync(GEOMETRICVOICE_1._0.Config.MenuMessages.Back.PRINT_GEO_FIG);
             }
         }
+        /// <summary>
+        /// Sets the printer chosen in Settings, which a process's PrinterSettings would not see
+        /// once it had read the default. A name that is not installed is not set (Mono throws on
+        /// it), and the settings keep their printer. The figure and the text print both use it.
+        /// </summary>
+        public static void SetChosenPrinter(PrinterSettings settings)
+        {
+            foreach (string installed in PrinterSettings.InstalledPrinters)
+                if (installed == ParamConfiguration.Printer) settings.PrinterName = installed;
+        }
         static bool ForPrintSettings()
         {
 
-            // The printer chosen in Settings, which a process's PrinterSettings would not see once
-            // it had read the default; a name that is not installed is not set (Mono throws on
-            // it), and the document keeps its printer. If the printer settings are invalid, none of the print styling
-            // is applied, and the callers do not print but still restore the screen styling.
-            foreach (string installed in PrinterSettings.InstalledPrinters)
-                if (installed == ParamConfiguration.Printer) MainForm.textEditorForm.chart1.Printing.PrintDocument.PrinterSettings.PrinterName = installed;
+            // If the printer settings are invalid, none of the print styling is applied, and the
+            // callers do not print but still restore the screen styling.
+            SetChosenPrinter(MainForm.textEditorForm.chart1.Printing.PrintDocument.PrinterSettings);
             if (MainForm.textEditorForm.chart1.Printing.PrintDocument.PrinterSettings.IsValid)
             {
 
@@ -339,8 +346,8 @@ namespace GEOMETRICVOICE_1._0
 
         /// <summary>
         /// Restores the on-screen design: white foreground and axes on a black chart background. It
-        /// also puts back the user's title and labels and removes the print-only custom labels from both
-        /// axes.
+        /// also puts back the user's title and labels and removes the print-only custom labels
+        /// from both axes.
         /// </summary>
         static void ForBackDesign()
         {

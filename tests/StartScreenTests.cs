@@ -121,6 +121,18 @@ namespace GEOMETRICVOICE.Tests
             Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
         }
 
+        /// <summary>The main menu's Nova Pasta, the name typed, Enter.</summary>
+        void NewFolder(string name)
+        {
+            Post(MainForm.indexFirst, "accessToolStripMenuItem_Click", EventArgs.Empty);
+            app.WaitFor(() => MainForm.modalFormIndexFirst.Visible, 15);
+            Choose(MainForm.modalFormIndexFirst.listBoxItems, 2);
+            Key(MainForm.modalFormIndexFirst, "listBoxItems_KeyUp", Keys.Return);
+            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
+            app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = name);
+            Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
+        }
+
         [Fact]
         public void NewFileIsCreatedUnderTrabalhoAndOpensTheEditor()
         {
@@ -175,13 +187,7 @@ namespace GEOMETRICVOICE.Tests
         {
             for (int i = 0; i < 2; i++)
             {
-                Post(MainForm.indexFirst, "accessToolStripMenuItem_Click", EventArgs.Empty);
-                app.WaitFor(() => MainForm.modalFormIndexFirst.Visible, 15);
-                Choose(MainForm.modalFormIndexFirst.listBoxItems, 2);
-                Key(MainForm.modalFormIndexFirst, "listBoxItems_KeyUp", Keys.Return);
-                app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
-                app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = "T5pasta");
-                Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
+                NewFolder("T5pasta");
                 app.WaitFor(() => Directory.Exists(T("T5pasta")) && app.Spoken.Contains(i == 0 ? "foi criada com sucesso" : "Já existe uma pasta"), 15);
             }
             app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
@@ -201,13 +207,7 @@ namespace GEOMETRICVOICE.Tests
         {
             File.WriteAllText(T("T5arq.txt"), "");
             Directory.CreateDirectory(T("T5rdir"));
-            Post(MainForm.indexFirst, "accessToolStripMenuItem_Click", EventArgs.Empty);
-            app.WaitFor(() => MainForm.modalFormIndexFirst.Visible, 15);
-            Choose(MainForm.modalFormIndexFirst.listBoxItems, 2);
-            Key(MainForm.modalFormIndexFirst, "listBoxItems_KeyUp", Keys.Return);
-            app.WaitFor(() => MainForm.modalFormNewFile.Visible, 15);
-            app.Run(() => MainForm.modalFormNewFile.TextBoxFileName.Text = "T5arq.txt");
-            Key(MainForm.modalFormNewFile, "textBoxFileName_KeyUp", Keys.Return);
+            NewFolder("T5arq.txt");
             Heard("Não foi possível criar a pasta nova");
             Assert.True(app.Run(() => MainForm.modalFormNewFile.Visible));
             Key(MainForm.modalFormNewFile, "TextBoxFileName_KeyDown", Keys.Escape);

@@ -132,11 +132,9 @@ namespace GEOMETRICVOICE_1._0.Accesibility.Forms {
                             }
                             MainForm.textEditorForm.TextEditor.Text = Variables.TextTED;
                             PrintDocumentOnPrintPage();
-                            // The printer chosen in Settings (a name that is not installed is
-                            // not set, as Mono throws on it), then the copy count,
-                            // after the Braille font is applied and before printing starts.
-                            foreach (string installed in System.Drawing.Printing.PrinterSettings.InstalledPrinters)
-                                if (installed == ParamConfiguration.Printer) MainForm.textEditorForm.printDocument1.PrinterSettings.PrinterName = installed;
+                            // The printer chosen in Settings, then the copy count, after the
+                            // Braille font is applied and before printing starts.
+                            Print_Option.SetChosenPrinter(MainForm.textEditorForm.printDocument1.PrinterSettings);
                             MainForm.textEditorForm.printDocument1.PrinterSettings.Copies = Variables.NumberCopies;
                             // Landscape as the A4 paper turned: CUPS turns every page after the
                             // first of a job that asks for landscape.
